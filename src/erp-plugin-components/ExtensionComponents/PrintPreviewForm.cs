@@ -1,0 +1,483 @@
+using AxXtremeSuiteControls;
+using Fleck;
+using Newtonsoft.Json.Linq;
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Drawing;
+using System.Drawing.Printing;
+using System.Linq;
+using System.Windows.Forms;
+using QuavaLix.ERP.Model;
+using QuavaLix.ERP.Windows.Util;
+
+namespace QuavaLix.ExtensionComponents
+{
+    public partial class PrintPreviewForm : Form
+    {
+        /// <summary>
+        /// 缩放比例选项
+        /// </summary>
+        private string[] ItemKeys;
+
+        /// <summary>
+        /// 列表类型
+        /// </summary>
+        private string ListName;
+
+        /// <summary>
+        /// 权限参数
+        /// </summary>
+        private string QueryCode;
+
+        /// <summary>
+        /// 数据值
+        /// </summary>
+        private string ExportSuffix;
+
+        /// <summary>
+        /// url前缀
+        /// </summary>
+        private string ApiBaseUrl;
+
+        private DataTable ReportData;
+
+        /// <summary>
+        /// 后台传回的实际打印模板列表
+        /// </summary>
+        private JArray PageConfigs;
+
+        /// <summary>
+        /// document
+        /// </summary>
+        private static PrintDocument PrintDocument;
+
+        private string ApiPath;
+
+        /// <summary>
+        /// 报表标题
+        /// </summary>
+        private string ReportTitle;
+
+        /// <summary>
+        /// reportExportName
+        /// </summary>
+        public string ReportExportName = string.Empty;
+
+        /// <summary>
+        /// reportType
+        /// </summary>
+        public string ReportType = string.Empty;
+
+        /// <summary>
+        /// query date
+        /// </summary>
+        private JObject QueryParams;
+
+        /// <summary>
+        /// user信息
+        /// </summary>
+        private JObject UserInfo;
+
+        /// <summary>
+        /// company信息
+        /// </summary>
+        private Dwxx CompanyInfo;
+
+        /// <summary>
+        /// imageLogo
+        /// </summary>
+        private byte[] LogoImage;
+
+        /// <summary>
+        /// priceInfo
+        /// </summary>
+        private JObject PriceInfo;
+
+        /// <summary>
+        /// strText
+        /// </summary>
+        private byte[] TextData;
+
+        /// <summary>
+        /// static Remark
+        /// </summary>
+        private Dictionary<string, string> ReportParameters;
+
+        /// <summary>
+        /// 当前选中行
+        /// </summary>
+        private int SelectedIndex;
+
+        /// <summary>
+        /// 已保存的打印机名称
+        /// </summary>
+        private string ComboSelection;
+
+        /// <summary>
+        /// 横向打印偏移
+        /// </summary>
+        private string HeaderText;
+
+        /// <summary>
+        /// 纵向打印偏移
+        /// </summary>
+        private string BottomMargin;
+
+        /// <summary>
+        /// 打印socket
+        /// </summary>
+        private IWebSocketConnection Socket;
+
+        /// <summary>
+        /// 是否打印
+        /// </summary>
+        private bool IsPrint;
+
+        /// <summary>
+        /// 列表右键菜单
+        /// </summary>
+        private ContextMenu GridContextMenu;
+
+        /// <summary>
+        /// 预览区域右键菜单
+        /// </summary>
+        private ContextMenu PreviewContextMenu;
+
+        /// <summary>
+        /// Gregn6Lib.GridppReport
+        /// </summary>
+        private gregn6Lib.GridppReport Report;
+
+        private IContainer Components;
+        private GroupBox OptionsGroup;
+        private Label PrinterLabel;
+        private Label TopMarginLabel;
+        private Label BottomMarginLabel;
+        private TextBox HeaderTextBox;
+        private TextBox BottomMarginBox;
+        private AxPushButton ExportPdfButton;
+        private AxPushButton PrintSetupButton;
+        private AxPushButton PreviousPageButton;
+        private AxComboBox ScaleComboBox;
+        private AxPushButton NextPageButton;
+        private AxFlatEdit PageInfoEdit;
+        private AxPushButton ZoomButton;
+        private AxPushButton CloseButton;
+        private AxPushButton FirstPageButton;
+        private AxPushButton LastPageButton;
+        private AxComboBox PrinterComboBox;
+        private AxPushButton PrintButton;
+        private AxPushButton RefreshButton;
+        private Axgregn6Lib.AxGRPrintViewer PrintViewer;
+        private Label StatusLabel;
+        private AxXtremeCommandBars.AxImageManager ImageManager;
+        private AxPushButton ExitButton;
+        private DataGridView ItemGrid;
+        private DataGridViewTextBoxColumn NameColumn;
+        private AxComboBox PriceModeComboBox;
+
+        /// <summary>
+        /// PrintPreviewForm类初始化
+        /// </summary>
+        /// <param name="listName">列表名称</param>
+        /// <param name="qxcs">权限</param>
+        /// <param name="value">行编码</param>
+        /// <param name="urlPrefix">URL前缀</param>
+        /// <param name="dt">选中的行</param>
+        /// <param name="reportList">单据对应的报表集合</param>
+        /// <param name="token">登录后token</param>
+        /// <param name="queryDate">查询条件</param>
+        /// <param name="userInfo">登录信息（userId，userName，userAcct）</param>
+        /// <param name="companyInfo">公司名称（地址、传真等等信息）</param>
+        /// <param name="imageLogo">企业logo</param>
+        /// <param name="priceInfo">价格等信息</param>
+        /// <param name="strText">页脚文字</param>
+        /// <param name="staticRemark">打印备注</param>
+        /// <param name="socket">websocket</param>
+        /// <param name="isPrint">是否是直接打印</param>
+        public PrintPreviewForm(string listName, string qxcs, string value, string urlPrefix, DataTable dt, JArray reportList, string token, JObject queryDate, JObject userInfo, Dwxx companyInfo, byte[] imageLogo, JObject priceInfo, byte[] strText, Dictionary<string, string> staticRemark, IWebSocketConnection socket, bool isPrint = false)
+        {
+            this.ReportTitle = (string)ResolveLiteral(972);
+
+            this.ItemKeys = new string[] { (string)ResolveLiteral(4444), (string)ResolveLiteral(4454), (string)ResolveLiteral(4464), (string)ResolveLiteral(4474), (string)ResolveLiteral(4486), (string)ResolveLiteral(4498), (string)ResolveLiteral(4510), (string)ResolveLiteral(4534), (string)ResolveLiteral(4560) };
+
+            this.ListName = listName;
+            this.QueryCode = qxcs;
+            this.ExportSuffix = value;
+            this.ApiBaseUrl = urlPrefix;
+            this.ApiPath = token;
+            this.ReportData = dt;
+            this.PageConfigs = reportList;
+            this.QueryParams = queryDate;
+            this.UserInfo = userInfo;
+            this.IsPrint = isPrint;
+            this.CompanyInfo = companyInfo;
+            this.LogoImage = imageLogo;
+            this.PriceInfo = priceInfo;
+            this.TextData = strText;
+            this.ReportParameters = staticRemark;
+            this.Socket = socket;
+
+            InitializeComponent();
+        }
+
+        private void HandleFormLoad(object sender, EventArgs e)
+        {
+            // 创建右键菜单
+            this.BuildContextMenus();
+
+            this.InitializeControls();
+
+            this.LoadPrinters();
+
+            SetFormTopMost(this, false);
+        }
+
+        /// <summary>
+        /// 创建列表及预览区域右键菜单
+        /// </summary>
+        private void BuildContextMenus()
+        {
+            MenuItem reloadItem = new MenuItem((string)ResolveLiteral(4630), new EventHandler(LoadRecordsFromServer));
+            MenuItem settingItem = new MenuItem((string)ResolveLiteral(4648), new EventHandler(OnGridMenuClick));
+
+            // 查看客户端设置
+            if (this.UserInfo == null)
+            {
+                SetMenuItemVisible(settingItem, false);
+            }
+            else
+            {
+                object setting = GetJsonProperty(this.UserInfo, ResolveLiteral(4662));
+                string settingValue = setting == null ? null : ((JToken)setting).ToObject<string>();
+
+                if (IsDifferentString(settingValue, ResolveLiteral(4676)))
+                {
+                    SetMenuItemVisible(settingItem, false);
+                }
+            }
+
+            this.GridContextMenu = new ContextMenu(new MenuItem[] { reloadItem, settingItem });
+
+            MenuItem firstExportItem = new MenuItem((string)ResolveLiteral(4688), new EventHandler(OnExportClick));
+            SetMenuTag(firstExportItem, 0);
+
+            MenuItem secondExportItem = new MenuItem((string)ResolveLiteral(4706), new EventHandler(OnExportClick));
+            SetMenuTag(secondExportItem, 1);
+
+            MenuItem thirdExportItem = new MenuItem((string)ResolveLiteral(4720), new EventHandler(OnExportClick));
+            SetMenuTag(thirdExportItem, 2);
+
+            this.PreviewContextMenu = new ContextMenu(new MenuItem[] { firstExportItem, secondExportItem, thirdExportItem });
+        }
+
+        /// <summary>
+        /// 加载打印机并读取已保存的打印设置
+        /// </summary>
+        private void LoadPrinters()
+        {
+            try
+            {
+                var printNameData = ((IEnumerable)GetInstalledPrinters()).OfType<string>().ToArray();
+
+                string[] printNameDataOnlyString = new string[printNameData.Length];
+
+                for (int i = 0; i < printNameData.Length; i++)
+                {
+                    if (!printNameDataOnlyString.Contains(printNameData[i]))
+                    {
+                        printNameDataOnlyString[i] = printNameData[i];
+                    }
+                }
+
+                foreach (var item in printNameDataOnlyString)
+                {
+                    AddComboItem(this.PrinterComboBox, item);
+                }
+
+                AddViewerMouseDownHandler(this.PrintViewer, new Axgregn6Lib._IGRPrintViewerEvents_MouseDownEventHandler(OnViewerMouseDown));
+
+                foreach (Control setBorderControl in this.Controls)
+                {
+                    if (setBorderControl != this.CloseButton && setBorderControl is Button)
+                    {
+                        AddMouseDownHandler(setBorderControl, new MouseEventHandler(OnButtonMouseDown));
+                    }
+                }
+
+                if (this.PageConfigs != null && GetJsonCount(this.PageConfigs) > 0)
+                {
+                    this.ComboSelection = (string)LoadConfigFileInfo(GetReportDescription2(this.Report), ResolveLiteral(4732), 200, GetPrinterName(GetDocumentPrinterSettings(PrintDocument)), null, ResolveLiteral(4758));
+
+                    this.HeaderText = (string)LoadConfigFileInfo(GetReportDescription2(this.Report), ResolveLiteral(4796), 200, "", null, ResolveLiteral(4758));
+                    SetControlText(this.HeaderTextBox, this.HeaderText);
+
+                    this.BottomMargin = (string)LoadConfigFileInfo(GetReportDescription2(this.Report), ResolveLiteral(4820), 200, "", null, ResolveLiteral(4758));
+                    SetControlText(this.BottomMarginBox, this.BottomMargin);
+
+                    if (printNameData.Contains(this.ComboSelection))
+                    {
+                        SetPrinterName(GetDocumentPrinterSettings(PrintDocument), this.ComboSelection);
+
+                        SetOriginAtMargins(PrintDocument, true);
+
+                        SetGrPrinterName(GetReportPrinter(this.Report), this.ComboSelection);
+
+                        SetControlText(this.PrinterComboBox, this.ComboSelection);
+
+                        if (int.TryParse(this.HeaderText, out int offsetX))
+                        {
+                            SetPrintOffsetX(GetReportPrinter(this.Report), offsetX);
+                        }
+                        if (int.TryParse(this.BottomMargin, out int offsetY))
+                        {
+                            SetPrintOffsetY(GetReportPrinter(this.Report), offsetY);
+                        }
+                    }
+                }
+            }
+            catch { }
+        }
+
+        /// <summary>
+        /// 获取公司信息及企业logo
+        /// </summary>
+        private void LoadCompanyInfo()
+        {
+            var data = ((JToken)PostHttpRequest(ConcatStrings(this.ApiBaseUrl, ResolveLiteral(4846)), this.ApiPath, string.Empty, 100000)).ToObject<WebMsg>();
+
+            if (GetMessageCode(data) != 200)
+            {
+                ShowMessageBox(GetMessageContent(data).ToString(), ResolveLiteral(4622), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                StopNotifyIcon();
+                ExitApplication(0);
+                return;
+            }
+
+            var resultData = (JObject)ToJsonObject(GetMessageContent(data));
+
+            this.CompanyInfo = ((JToken)GetJsonProperty(resultData, ResolveLiteral(4902))).ToObject<Dwxx>();
+
+            this.LogoImage = ((JToken)GetJsonProperty(resultData, ResolveLiteral(4928)))?.ToObject<byte[]>();
+        }
+
+        /// <summary>
+        /// 初始化预览控件、下拉框及打印模板列表
+        /// </summary>
+        private void InitializeControls()
+        {
+            SetShowToolbar(this.PrintViewer, false);
+            SetViewerBorderStyle(this.PrintViewer, (gregn6Lib.GRViewerBorderStyle)3);
+            SetShowRuler(this.PrintViewer, false);
+
+            // 缩放比例
+            string[] scaleItems = this.ItemKeys;
+            for (int i = 0; i < scaleItems.Length; i++)
+            {
+                AddComboItem(this.ScaleComboBox, scaleItems[i]);
+            }
+
+            // 价格显示方式
+            AddComboItem(this.PriceModeComboBox, ResolveLiteral(4940));
+            AddComboItem(this.PriceModeComboBox, ResolveLiteral(4962));
+            AddComboItem(this.PriceModeComboBox, ResolveLiteral(4982));
+            SetComboListIndex(this.PriceModeComboBox, StaticData.PriceAmountDisplayMode);
+            AddComboClickHandler(this.PriceModeComboBox, new EventHandler(ApplyPriceMode));
+
+            SetMaximumSize(this, new Size(GetWorkingArea(GetPrimaryScreen()).Width, GetWorkingArea(GetPrimaryScreen()).Height));
+            SetWindowState(this, FormWindowState.Maximized);
+
+            SetComboListIndex(this.ScaleComboBox, 3);
+            this.RunZoomSequence(null, null);
+
+            AddKeyPressHandler(this.HeaderTextBox, new KeyPressEventHandler(TxtNum_KeyPress));
+            AddKeyPressHandler(this.BottomMarginBox, new KeyPressEventHandler(TxtNum_KeyPress));
+
+            if (this.PageConfigs == null || GetJsonCount(this.PageConfigs) == 0)
+            {
+                return;
+            }
+
+            List<ValueBox<string>> comboNameDataArray = this.PageConfigs.Select<JToken, ValueBox<string>>(JsonStringReaders.Instance.ReadStringField).ToList();
+
+            SetDataSource(this.ItemGrid, comboNameDataArray);
+
+            JToken firstReportTemplate = Enumerable.First(this.PageConfigs);
+
+            object currentRow = GetCurrentRow(this.ItemGrid);
+            this.SelectedIndex = currentRow == null ? 0 : GetBandIndex(currentRow);
+
+            SetControlText(this, ((JToken)GetTokenItem(firstReportTemplate, ResolveLiteral(5000))).ToObject<string>());
+
+            BuildReport((JObject)firstReportTemplate);
+
+            AddSelectionChangedHandler(this.ItemGrid, new EventHandler(OnPageSelectionChanged));
+            AddMouseUpHandler(this.ItemGrid, new MouseEventHandler(this.OnItemsGridMouseDown));
+
+            SetControlText(this.PageInfoEdit, FormatString(ResolveLiteral(5018), GetCurrentPageNo(this.PrintViewer), GetPageCount(this.PrintViewer)));
+        }
+
+        /// <summary>
+        /// 列表右键菜单
+        /// </summary>
+        /// <param name="sender">From控件</param>
+        /// <param name="e">事件参数</param>
+        private void OnItemsGridMouseDown(object sender, MouseEventArgs e)
+        {
+            if (GetMouseButton(e) == MouseButtons.Right)
+            {
+                if (GetHitTestType(HitTestCell(this.ItemGrid, GetMouseX(e), GetMouseY(e))) == DataGridViewHitTestType.Cell)
+                {
+                    ContextMenu menu = this.GridContextMenu;
+
+                    if (menu != null)
+                    {
+                        ShowContextMenu(menu, this.ItemGrid, GetMouseLocation(e));
+                    }
+                }
+            }
+        }
+
+        /// <summary>
+        /// 按缩放下拉框的选择设置预览缩放
+        /// </summary>
+        /// <param name="sender">Sender</param>
+        /// <param name="e">e</param>
+        private void RunZoomSequence(object sender, EventArgs e)
+        {
+            switch (GetComboListIndex(this.ScaleComboBox))
+            {
+                case 0:
+                    SetZoomPercent(this.PrintViewer, 25);
+                    break;
+                case 1:
+                    SetZoomPercent(this.PrintViewer, 50);
+                    break;
+                case 2:
+                    SetZoomPercent(this.PrintViewer, 70);
+                    break;
+                case 3:
+                    SetZoomPercent(this.PrintViewer, 100);
+                    break;
+                case 4:
+                    SetZoomPercent(this.PrintViewer, 200);
+                    break;
+                case 5:
+                    SetZoomPercent(this.PrintViewer, 400);
+                    break;
+                case 6:
+                    ZoomViewerToWidth(this.PrintViewer);
+                    break;
+                case 7:
+                    ZoomViewerToHeight(this.PrintViewer);
+                    break;
+                case 8:
+                    ZoomViewerToFit(this.PrintViewer);
+                    break;
+            }
+        }
+    }
+}
