@@ -283,7 +283,7 @@ namespace QuavaLix.ExtensionComponents
             this.NextPageButton.OcxState = ((System.Windows.Forms.AxHost.State)(resources.GetObject("isG3nIKNKl.OcxState")));
             this.NextPageButton.Size = new System.Drawing.Size(33, 27);
             this.NextPageButton.TabIndex = 11;
-            this.NextPageButton.Tag = "";
+            this.NextPageButton.Tag = "0";
             this.NextPageButton.ClickEvent += new System.EventHandler(this.UpdatePageInfo);
             // 
             // PrintSetupButton
@@ -293,7 +293,7 @@ namespace QuavaLix.ExtensionComponents
             this.PrintSetupButton.OcxState = ((System.Windows.Forms.AxHost.State)(resources.GetObject("qHv3MdIwyo.OcxState")));
             this.PrintSetupButton.Size = new System.Drawing.Size(33, 27);
             this.PrintSetupButton.TabIndex = 11;
-            this.PrintSetupButton.Tag = "";
+            this.PrintSetupButton.Tag = "0";
             this.PrintSetupButton.ClickEvent += new System.EventHandler(this.OnZoomChanged);
             // 
             // LastPageButton
@@ -303,7 +303,7 @@ namespace QuavaLix.ExtensionComponents
             this.LastPageButton.OcxState = ((System.Windows.Forms.AxHost.State)(resources.GetObject("Ra73FfbP5q.OcxState")));
             this.LastPageButton.Size = new System.Drawing.Size(85, 27);
             this.LastPageButton.TabIndex = 11;
-            this.LastPageButton.ClickEvent += new System.EventHandler(this.OnLastPageButtonClick);
+            this.LastPageButton.ClickEvent += new System.EventHandler(this.OnExportButtonClick);
             // 
             // FirstPageButton
             // 

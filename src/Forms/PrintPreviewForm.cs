@@ -83,7 +83,7 @@ namespace QuavaLix.ExtensionComponents
             if (IsBlankText(GetTextBoxDisplayText(ElementObj)))
                 return;
 
-            if (SmF4ElddI == null)
+            if (CompanyInfo == null)
                 return;
 
             var unitCode = (string)GetTextBoxName(ElementObj);
@@ -104,14 +104,14 @@ namespace QuavaLix.ExtensionComponents
             }
 
             object text = GetTextBoxDisplayText(ElementObj);
-            text = ReplaceText(text, ResolveLiteral(5626), GetCompanyAddress(SmF4ElddI));
-            text = ReplaceText(text, ResolveLiteral(5644), GetCompanyPhone(SmF4ElddI));
-            text = ReplaceText(text, ResolveLiteral(5658), GetCompanyFax(SmF4ElddI));
-            text = ReplaceText(text, ResolveLiteral(5672), GetCompanyWebsite(SmF4ElddI));
-            text = ReplaceText(text, ResolveLiteral(5690), GetBusinessAbbreviation(SmF4ElddI));
-            text = ReplaceText(text, ResolveLiteral(5708), GetEmail(SmF4ElddI));
-            text = ReplaceText(text, ResolveLiteral(5728), GetCompanyFullName(SmF4ElddI));
-            text = ReplaceText(text, ResolveLiteral(5746), GetCompanyDetail(SmF4ElddI));
+            text = ReplaceText(text, ResolveLiteral(5626), GetCompanyAddress(CompanyInfo));
+            text = ReplaceText(text, ResolveLiteral(5644), GetCompanyPhone(CompanyInfo));
+            text = ReplaceText(text, ResolveLiteral(5658), GetCompanyFax(CompanyInfo));
+            text = ReplaceText(text, ResolveLiteral(5672), GetCompanyWebsite(CompanyInfo));
+            text = ReplaceText(text, ResolveLiteral(5690), GetBusinessAbbreviation(CompanyInfo));
+            text = ReplaceText(text, ResolveLiteral(5708), GetEmail(CompanyInfo));
+            text = ReplaceText(text, ResolveLiteral(5728), GetCompanyFullName(CompanyInfo));
+            text = ReplaceText(text, ResolveLiteral(5746), GetCompanyShortName(CompanyInfo));
             SetTextBoxDisplayText(ElementObj, text);
         }
 
@@ -128,7 +128,7 @@ namespace QuavaLix.ExtensionComponents
             }
 
             SelectedIndex = ItemGrid.CurrentRow?.Index ?? 0;
-            RefreshDataSet((JObject)PageConfigs[SelectedIndex]);
+            BuildReport((JObject)PageConfigs[SelectedIndex]);
         }
 
 

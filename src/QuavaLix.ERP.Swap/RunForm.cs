@@ -179,7 +179,7 @@ namespace QuavaLix.ExtensionComponents
 			try
 			{
 				FleckLog.Level = LogLevel.Info;
-				WebSocketServer server = new WebSocketServer("ws://0.0.0.0:8310", true);
+				WebSocketServer server = new WebSocketServer(System.Configuration.ConfigurationManager.AppSettings["WebSocketLocation"] ?? "ws://0.0.0.0:8310", true);
 				server.Start(socket =>
 				{
 					socket.OnError = exception =>

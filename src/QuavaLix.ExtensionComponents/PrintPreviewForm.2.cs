@@ -20,25 +20,24 @@ namespace QuavaLix.ExtensionComponents
             public JsonStringReaders()
             {
                 EnsureInitialized();
-                XmJGPf5z3HNBla5CnuH(this);
             }
 
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             internal ValueBox<string> ReadStringField(Newtonsoft.Json.Linq.JToken o)
             {
-                return new ValueBox<string>(o[ResourceLookup.StringResources.QekJjZnNkc(5000)].ToObject<string>());
+                return new ValueBox<string>(o[ResourceLookup.StringResources.GetString(5000)].ToObject<string>());
             }
 
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             internal ValueBox<string> ReadStringItem(Newtonsoft.Json.Linq.JToken o)
             {
-                return new ValueBox<string>(o[ResourceLookup.StringResources.QekJjZnNkc(5000)].ToObject<string>());
+                return new ValueBox<string>(o[ResourceLookup.StringResources.GetString(5000)].ToObject<string>());
             }
 
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             internal ValueBox<string> ReadStringEntry(Newtonsoft.Json.Linq.JToken o)
             {
-                return new ValueBox<string>(o[ResourceLookup.StringResources.QekJjZnNkc(5000)].ToObject<string>());
+                return new ValueBox<string>(o[ResourceLookup.StringResources.GetString(5000)].ToObject<string>());
             }
 
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -56,7 +55,6 @@ namespace QuavaLix.ExtensionComponents
             public ExportContext()
             {
                 EnsureInitializedOnce();
-                WnY9NbEtOm8Rj5N2gir(this);
             }
 
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -87,7 +85,7 @@ namespace QuavaLix.ExtensionComponents
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             internal static object GetLookupString(int e)
             {
-                return ResourceLookup.StringResources.QekJjZnNkc(e);
+                return ResourceLookup.StringResources.GetString(e);
             }
 
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -105,7 +105,7 @@ namespace QuavaLix.ExtensionComponents
             ((Component)component).Dispose();
         }
 
-        internal static object ResolveLiteral(int id)
+        internal static string ResolveLiteral(int id)
         {
             return ResourceLookup.StringResources.GetString(id);
         }
@@ -262,7 +262,7 @@ namespace QuavaLix.ExtensionComponents
 
         internal static object PostHttpRequest(object url, object path, object body, int timeout)
         {
-            return HttpUtil.Post((string)url, (string)path, (string)body, timeout);
+            return HttpPost.SendRequest((string)url, (string)path, (string)body, timeout, true);
         }
 
         internal static int GetMessageCode(object message)
@@ -355,7 +355,7 @@ namespace QuavaLix.ExtensionComponents
             return ((DataGridViewBand)band).Index;
         }
 
-        internal static object GetTokenItem(object token, object key)
+        internal static JToken GetTokenItem(object token, object key)
         {
             return ((JToken)token)[key];
         }

@@ -83,7 +83,7 @@ namespace QuavaLix.ExtensionComponents
             MessageBox.Show(ResolveLiteral(6008), ResolveLiteral(4622), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             var items = PageConfigs.Select(JsonStringReaders.Instance.ReadStringItem).ToList();
             ItemGrid.DataSource = items;
-            RunReport(data);
+            BuildReport(data);
         }
 
         private void DeleteRecordOnServer(object sender, EventArgs e)
@@ -137,7 +137,7 @@ namespace QuavaLix.ExtensionComponents
                 PrintViewer.Report = Report;
                 return;
             }
-            RunReport((JObject)PageConfigs[current]);
+            BuildReport((JObject)PageConfigs[current]);
         }
 
         private void ApplyPriceMode(object sender, EventArgs e)
@@ -157,7 +157,7 @@ namespace QuavaLix.ExtensionComponents
                 return;
             }
 
-            RunReport((JObject)PageConfigs[select]);
+            BuildReport((JObject)PageConfigs[select]);
         }
 
         public static void TxtNum_KeyPress(object sender, KeyPressEventArgs e)

@@ -11,6 +11,7 @@ using System.Drawing.Printing;
 using System.Linq;
 using System.Windows.Forms;
 using QuavaLix.ERP.Model;
+using QuavaLix.ERP.Model.SystemParameter;
 using QuavaLix.ERP.Windows.Util;
 
 namespace QuavaLix.ExtensionComponents
@@ -169,7 +170,7 @@ namespace QuavaLix.ExtensionComponents
         private AxPushButton FirstPageButton;
         private AxPushButton LastPageButton;
         private AxComboBox PrinterComboBox;
-        private AxPushButton PrintButton;
+        private AxPushButton SaveButton;
         private AxPushButton RefreshButton;
         private Axgregn6Lib.AxGRPrintViewer PrintViewer;
         private Label StatusLabel;
@@ -242,7 +243,7 @@ namespace QuavaLix.ExtensionComponents
         private void BuildContextMenus()
         {
             MenuItem reloadItem = new MenuItem((string)ResolveLiteral(4630), new EventHandler(LoadRecordsFromServer));
-            MenuItem settingItem = new MenuItem((string)ResolveLiteral(4648), new EventHandler(OnGridMenuClick));
+            MenuItem settingItem = new MenuItem((string)ResolveLiteral(4648), new EventHandler(DeleteRecordOnServer));
 
             // 查看客户端设置
             if (this.UserInfo == null)
@@ -304,7 +305,7 @@ namespace QuavaLix.ExtensionComponents
                 {
                     if (setBorderControl != this.CloseButton && setBorderControl is Button)
                     {
-                        AddMouseDownHandler(setBorderControl, new MouseEventHandler(OnButtonMouseDown));
+                        AddMouseDownHandler(setBorderControl, new MouseEventHandler(GRPrintPreview_MouseDown));
                     }
                 }
 
@@ -362,6 +363,99 @@ namespace QuavaLix.ExtensionComponents
             this.CompanyInfo = ((JToken)GetJsonProperty(resultData, ResolveLiteral(4902))).ToObject<Dwxx>();
 
             this.LogoImage = ((JToken)GetJsonProperty(resultData, ResolveLiteral(4928)))?.ToObject<byte[]>();
+        }
+
+        /// <summary>
+        /// 直接打印时打印第一个模板后关闭窗体，否则显示打印预览
+        /// </summary>
+        public void InitPrintView()
+        {
+            if (this.CompanyInfo == null)
+            {
+                this.LoadCompanyInfo();
+            }
+
+            if (this.IsPrint)
+            {
+                BuildReport((JObject)GetJsonArrayItem(this.PageConfigs, 0));
+                this.LoadPrinters();
+                PrintReport(this.Report, false);
+                CloseForm(this);
+                DisposeComponent(this);
+                return;
+            }
+
+            AddFormShownHandler(this, new EventHandler(HandleFormLoad));
+            ShowControl(this);
+        }
+
+        /// <summary>
+        /// 按打印模板生成报表并在预览控件中显示
+        /// </summary>
+        /// <param name="template">打印模板（id、name、content）</param>
+        private void BuildReport(JObject template)
+        {
+            StopViewer(this.PrintViewer);
+            this.Report = new gregn6Lib.GridppReportClass();
+            LoadReportFromData(this.Report, GetEncodedBytes(GetUtf8Encoding(), ((JToken)GetTokenItem(template, ResolveLiteral(5934))).ToObject<string>()));
+            AddFetchRecordHandler(this.Report, new gregn6Lib._IGridppReportEvents_FetchRecordEventHandler(ApplyPrinter));
+            AddFieldGetDisplayTextHandler(this.Report, new gregn6Lib._IGridppReportEvents_FieldGetDisplayTextEventHandler(FillField));
+            AddTextBoxGetDisplayTextHandler(this.Report, new gregn6Lib._IGridppReportEvents_TextBoxGetDisplayTextEventHandler(FillTextBox));
+            AddPrintEndHandler(this.Report, new gregn6Lib._IGridppReportEvents_PrintEndEventHandler(SendCloseSignalIfValid));
+
+            // 查询条件和登录信息填入同名参数
+            foreach (JObject parameters in new[] { this.QueryParams, this.UserInfo })
+            {
+                if (parameters == null)
+                {
+                    continue;
+                }
+
+                foreach (JProperty property in parameters.Properties())
+                {
+                    object parameter = GetReportParameter(this.Report, property.Name);
+                    if (parameter != null)
+                    {
+                        SetParameterAsString(parameter, property.Value.ToObject<string>());
+                    }
+                }
+            }
+
+            // 页脚文字
+            object footer = GetReportParameter(this.Report, ResolveLiteral(7816));
+            if (this.TextData != null && footer != null)
+            {
+                SetParameterAsString(footer, ((System.Text.Encoding)GetUtf8Encoding()).GetString(this.TextData));
+            }
+
+            // 企业logo
+            if (this.LogoImage != null)
+            {
+                object logoFile = CombinePaths(GetBaseDirectory(GetCurrentDomain()), ResolveLiteral(7840));
+                using (var stream = new System.IO.MemoryStream(this.LogoImage))
+                using (var image = (Image)LoadImageFromStream(stream))
+                {
+                    SaveImage(image, logoFile);
+                }
+
+                object logo = GetControlByName(this.Report, ResolveLiteral(7828));
+                if (logo != null)
+                {
+                    LoadPictureFromFile(GetAsPictureBox(logo), logoFile);
+                }
+            }
+
+            SetViewerReport(this.PrintViewer, this.Report);
+            StartPrintViewer(this.PrintViewer);
+            SetControlText(this.PageInfoEdit, FormatString(ResolveLiteral(5018), GetCurrentPageNo(this.PrintViewer), GetPageCount(this.PrintViewer)));
+        }
+
+        /// <summary>
+        /// 打印
+        /// </summary>
+        private void OnExportPdfButtonClick(object sender, EventArgs e)
+        {
+            PrintReport(this.Report, true);
         }
 
         /// <summary>
