@@ -33,6 +33,7 @@ namespace QuavaLix.PrintClient.Tests
 
         public ProgramFixture()
         {
+            Directory.CreateDirectory(PrintFolder);
             Environment.SetEnvironmentVariable("GRPRINT_DIR", PrintFolder);
             File.Delete(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "PrintSettings.ini"));
             server = Process.Start(new ProcessStartInfo("mono", "\"" + Path.Combine(Root, "stubs/ErpServer/bin/Debug/net48/ErpServer.exe") + "\" 5080")
@@ -127,15 +128,18 @@ namespace QuavaLix.PrintClient.Tests
             }
         }
 
+        /// <summary>
+        /// Reads a field of an object, or a static field when the target is a Type.
+        /// </summary>
         public static T Get<T>(object target, string name)
         {
-            for (var type = target.GetType(); type != null; type = type.BaseType)
+            for (var type = target as Type ?? target.GetType(); type != null; type = type.BaseType)
             {
                 var field = type.GetField(name, BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic);
                 if (field != null)
-                    return (T)field.GetValue(target);
+                    return (T)field.GetValue(target is Type ? null : target);
             }
-            throw new MissingFieldException(target.GetType().Name, name);
+            throw new MissingFieldException(target.ToString(), name);
         }
 
         public static object Call(object target, string name, params object[] args)
@@ -160,6 +164,7 @@ namespace QuavaLix.PrintClient.Tests
                 RunForm.BeginInvoke(new Action(Application.Exit));
             ProgramThread.Join(5000);
             server.Kill();
+            Directory.Delete(PrintFolder, true);
         }
     }
 }
