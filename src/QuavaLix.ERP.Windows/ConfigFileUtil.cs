@@ -31,7 +31,7 @@ namespace QuavaLix.ERP.Windows
                     lines.Add("[" + section + "]");
                     lines.Add(key + "=" + value);
                 }
-                File.WriteAllLines(path, lines, Encoding.UTF8);
+                File.WriteAllLines(path, lines, new UTF8Encoding(false));
                 return 1;
             }
             catch (Exception)

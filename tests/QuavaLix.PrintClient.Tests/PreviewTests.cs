@@ -74,6 +74,20 @@ namespace QuavaLix.PrintClient.Tests
             });
         }
 
+        private string[] TemplateNames(PrintPreviewForm form)
+        {
+            return program.Ui(() => Control<DataGridView>(form, "ItemGrid").Rows.Cast<DataGridViewRow>().Select(row => (string)row.Cells[0].Value).ToArray());
+        }
+
+        private void SelectTemplate(PrintPreviewForm form, int index)
+        {
+            program.Ui(() =>
+            {
+                var grid = Control<DataGridView>(form, "ItemGrid");
+                grid.CurrentCell = grid.Rows[index].Cells[0];
+            });
+        }
+
         private string PageInfo(PrintPreviewForm form)
         {
             return program.Ui(() => Control<AxFlatEdit>(form, "PageInfoEdit").Text);
@@ -85,8 +99,7 @@ namespace QuavaLix.PrintClient.Tests
             int companyCalls = program.LoggedCount("/api/print/companyInfo");
             var form = OpenPreview(Sample("preview"));
 
-            var names = program.Ui(() => Control<DataGridView>(form, "ItemGrid").Rows.Cast<DataGridViewRow>().Select(row => (string)row.Cells[0].Value).ToArray());
-            Assert.Equal(new[] { "Sales order", "Delivery note" }, names);
+            Assert.Equal(new[] { "Sales order", "Delivery note" }, TemplateNames(form));
             Assert.Equal(companyCalls + 1, program.LoggedCount("/api/print/companyInfo"));
             var page = PageLines(form);
             Assert.Contains("QuavaLix Trading Co., Ltd. 2026-12-01", page);
@@ -103,11 +116,7 @@ namespace QuavaLix.PrintClient.Tests
         {
             var form = OpenPreview(Sample("preview"));
 
-            program.Ui(() =>
-            {
-                var grid = Control<DataGridView>(form, "ItemGrid");
-                grid.CurrentCell = grid.Rows[1].Cells[0];
-            });
+            SelectTemplate(form, 1);
 
             var page = PageLines(form);
             Assert.Contains("QuavaLix delivery note 2026-12-01", page);
@@ -256,7 +265,6 @@ namespace QuavaLix.PrintClient.Tests
         {
             var form = OpenPreview(Sample("preview"));
             var menu = Get<ContextMenu>(form, "GridContextMenu");
-            Func<string[]> names = () => program.Ui(() => Control<DataGridView>(form, "ItemGrid").Rows.Cast<DataGridViewRow>().Select(row => (string)row.Cells[0].Value).ToArray());
 
             Assert.Equal("Template refreshed", program.AnswerMessageBox(DialogResult.OK, () => menu.MenuItems[0].PerformClick()));
             Assert.Contains("{\"id\":1,\"name\":\"Sales order\"", program.ServerLog.Last(line => line.Contains("refreshTemplate")));
@@ -268,16 +276,12 @@ namespace QuavaLix.PrintClient.Tests
             typeof(PrintPreviewForm).GetField("ApiPath", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).SetValue(form, token);
 
             Assert.True(menu.MenuItems[1].Visible);
-            program.Ui(() =>
-            {
-                var grid = Control<DataGridView>(form, "ItemGrid");
-                grid.CurrentCell = grid.Rows[1].Cells[0];
-            });
+            SelectTemplate(form, 1);
             Assert.Equal("Delete this template?", program.AnswerMessageBox(DialogResult.Cancel, () => menu.MenuItems[1].PerformClick()));
-            Assert.Equal(new[] { "Sales order", "Delivery note" }, names());
+            Assert.Equal(new[] { "Sales order", "Delivery note" }, TemplateNames(form));
             program.AnswerMessageBox(DialogResult.OK, () => menu.MenuItems[1].PerformClick());
-            WaitFor(() => names().Length == 1);
-            Assert.Equal(new[] { "Sales order" }, names());
+            WaitFor(() => TemplateNames(form).Length == 1);
+            Assert.Equal(new[] { "Sales order" }, TemplateNames(form));
             Assert.Contains("-> {\"code\":200", program.ServerLog.Last(line => line.Contains("deleteTemplate")));
             Assert.Contains("QuavaLix Trading Co., Ltd. 2026-12-01", PageLines(form));
 
