@@ -89,15 +89,7 @@ namespace Axgregn6Lib
 
         public void DoToolbarCommand(gregn6Lib.GRToolControlType cmd)
         {
-            switch (cmd)
-            {
-                case gregn6Lib.GRToolControlType.grtc1to1: ZoomPercent = 100; break;
-                case gregn6Lib.GRToolControlType.grtcZoomToWidth: ZoomToWidth(); break;
-                case gregn6Lib.GRToolControlType.grtcZoomToHeight: ZoomToHeight(); break;
-                case gregn6Lib.GRToolControlType.grtcZoomToFit: ZoomToFit(); break;
-                case gregn6Lib.GRToolControlType.grtcPriorPage: PriorPage(); break;
-                case gregn6Lib.GRToolControlType.grtcNextPage: NextPage(); break;
-            }
+            if (cmd == gregn6Lib.GRToolControlType.grtc1to1) ZoomPercent = 100;
         }
 
         public void BeginInit() { }

@@ -14,9 +14,9 @@ using System.Threading;
 
 namespace gregn6Lib
 {
-    public enum GRControlType { grctStaticBox = 1, grctShapeBox, grctTextBox, grctPictureBox, grctSubReport, grctLine, grctBarcode }
+    public enum GRControlType { grctTextBox = 1, grctPictureBox, grctSubReport }
     public enum GRExportType { gretXLS = 1, gretPDF, gretIMG }
-    public enum GRToolControlType { grtc1to1 = 1, grtcZoomToWidth, grtcZoomToHeight, grtcZoomToFit, grtcPriorPage, grtcNextPage }
+    public enum GRToolControlType { grtc1to1 = 1 }
     public enum GRViewerBorderStyle { grvbsNone = 0, grvbsSingle, grvbsFixed3D, grvbsFlat }
 
     public delegate void _IGridppReportEvents_FetchRecordEventHandler();

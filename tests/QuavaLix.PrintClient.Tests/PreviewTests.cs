@@ -167,7 +167,6 @@ namespace QuavaLix.PrintClient.Tests
             Assert.Contains("SO-001 | Blue widget | 4 | 12.50 | 50.00", lines);
             Assert.Contains("SO-001 | Steel bolt M8 | 100 | 0.25 | 25.00", lines);
         }
-    
 
         [Fact]
         public void Export_menu_names_the_file_from_the_placeholders_else_from_the_type_or_description_and_the_value()
