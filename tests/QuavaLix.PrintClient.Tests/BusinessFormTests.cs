@@ -21,13 +21,7 @@ namespace QuavaLix.PrintClient.Tests
 
         private MainFormDesign OpenForm()
         {
-            var previous = Get<MainFormDesign>(program.RunForm, "mainFormDesign");
-            program.Send(Sample("form"));
-            var form = WaitFor(() =>
-            {
-                var current = Get<MainFormDesign>(program.RunForm, "mainFormDesign");
-                return current != previous ? current : null;
-            });
+            var form = program.SendForNewForm<MainFormDesign>("mainFormDesign", Sample("form"), out _);
             WaitFor(() => program.Ui(() => form.Visible));
             return form;
         }

@@ -34,13 +34,7 @@ namespace QuavaLix.PrintClient.Tests
 
         private PrintPreviewForm OpenPreview(JObject message, out List<string> answers)
         {
-            var previous = Get<PrintPreviewForm>(program.RunForm, "printPreviewForm");
-            answers = program.Send(message);
-            var form = WaitFor(() =>
-            {
-                var current = Get<PrintPreviewForm>(program.RunForm, "printPreviewForm");
-                return current != previous ? current : null;
-            });
+            var form = program.SendForNewForm<PrintPreviewForm>("printPreviewForm", message, out answers);
             WaitFor(() => program.Ui(() => form.Visible && Get<DataGridView>(form, "ItemGrid").RowCount > 0));
             return form;
         }
@@ -54,21 +48,16 @@ namespace QuavaLix.PrintClient.Tests
             });
         }
 
-        private T Control<T>(PrintPreviewForm form, string name)
-        {
-            return Get<T>(form, name);
-        }
-
         private void Click(PrintPreviewForm form, string button)
         {
-            program.Ui(() => Control<AxPushButton>(form, button).PerformClick());
+            program.Ui(() => Get<AxPushButton>(form, button).PerformClick());
         }
 
         private void Pick(PrintPreviewForm form, string comboBox, int index)
         {
             program.Ui(() =>
             {
-                var combo = Control<AxComboBox>(form, comboBox);
+                var combo = Get<AxComboBox>(form, comboBox);
                 combo.SelectedIndex = index;
                 Call(combo, "OnSelectionChangeCommitted", EventArgs.Empty);
             });
@@ -76,21 +65,21 @@ namespace QuavaLix.PrintClient.Tests
 
         private string[] TemplateNames(PrintPreviewForm form)
         {
-            return program.Ui(() => Control<DataGridView>(form, "ItemGrid").Rows.Cast<DataGridViewRow>().Select(row => (string)row.Cells[0].Value).ToArray());
+            return program.Ui(() => Get<DataGridView>(form, "ItemGrid").Rows.Cast<DataGridViewRow>().Select(row => (string)row.Cells[0].Value).ToArray());
         }
 
         private void SelectTemplate(PrintPreviewForm form, int index)
         {
             program.Ui(() =>
             {
-                var grid = Control<DataGridView>(form, "ItemGrid");
+                var grid = Get<DataGridView>(form, "ItemGrid");
                 grid.CurrentCell = grid.Rows[index].Cells[0];
             });
         }
 
         private string PageInfo(PrintPreviewForm form)
         {
-            return program.Ui(() => Control<AxFlatEdit>(form, "PageInfoEdit").Text);
+            return program.Ui(() => Get<AxFlatEdit>(form, "PageInfoEdit").Text);
         }
 
         [Fact]
@@ -127,12 +116,12 @@ namespace QuavaLix.PrintClient.Tests
         public void Zoom_buttons_scale_list_and_page_buttons_move_the_view()
         {
             var form = OpenPreview(Sample("preview"));
-            var viewer = Control<AxGRPrintViewer>(form, "PrintViewer");
+            var viewer = Get<AxGRPrintViewer>(form, "PrintViewer");
             Func<int> zoom = () => program.Ui(() => viewer.ZoomPercent);
 
             Click(form, "PrintSetupButton");
             Assert.Equal(150, zoom());
-            Assert.Equal("150%", program.Ui(() => Control<AxComboBox>(form, "ScaleComboBox").Text));
+            Assert.Equal("150%", program.Ui(() => Get<AxComboBox>(form, "ScaleComboBox").Text));
             Click(form, "PreviousPageButton");
             Click(form, "PreviousPageButton");
             Assert.Equal(90, zoom());
@@ -197,7 +186,7 @@ namespace QuavaLix.PrintClient.Tests
         public void Print_settings_take_digit_offsets_and_a_printer_are_saved_per_report_and_read_back()
         {
             var form = OpenPreview(Sample("preview"));
-            var panel = Control<GroupBox>(form, "OptionsGroup");
+            var panel = Get<GroupBox>(form, "OptionsGroup");
             Func<bool> panelShown = () => program.Ui(() => panel.Visible);
 
             Click(form, "CloseButton");
@@ -205,15 +194,15 @@ namespace QuavaLix.PrintClient.Tests
             Assert.Equal(new[] { true, false }, program.Ui(() => "a7".Select(key =>
             {
                 var press = new KeyPressEventArgs(key);
-                Call(Control<TextBox>(form, "HeaderTextBox"), "OnKeyPress", press);
+                Call(Get<TextBox>(form, "HeaderTextBox"), "OnKeyPress", press);
                 return press.Handled;
             }).ToArray()));
             program.Ui(() =>
             {
-                Control<TextBox>(form, "HeaderTextBox").Text = "7";
-                Control<TextBox>(form, "BottomMarginBox").Text = "3";
+                Get<TextBox>(form, "HeaderTextBox").Text = "7";
+                Get<TextBox>(form, "BottomMarginBox").Text = "3";
             });
-            Pick(form, "PrinterComboBox", program.Ui(() => Control<AxComboBox>(form, "PrinterComboBox").Items.IndexOf("QuavaLix-Printer")));
+            Pick(form, "PrinterComboBox", program.Ui(() => Get<AxComboBox>(form, "PrinterComboBox").Items.IndexOf("QuavaLix-Printer")));
             Click(form, "SaveButton");
 
             Assert.False(panelShown());
@@ -223,16 +212,16 @@ namespace QuavaLix.PrintClient.Tests
 
             // Another button hides the panel; its Refresh button drops what was typed.
             Click(form, "CloseButton");
-            program.Ui(() => Call(Control<AxPushButton>(form, "ZoomButton"), "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, 1, 1, 0)));
+            program.Ui(() => Call(Get<AxPushButton>(form, "ZoomButton"), "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, 1, 1, 0)));
             Assert.False(panelShown());
             Click(form, "CloseButton");
-            program.Ui(() => Control<TextBox>(form, "HeaderTextBox").Text = "99");
+            program.Ui(() => Get<TextBox>(form, "HeaderTextBox").Text = "99");
             Click(form, "RefreshButton");
             Assert.False(panelShown());
-            Assert.Equal("7", program.Ui(() => Control<TextBox>(form, "HeaderTextBox").Text));
+            Assert.Equal("7", program.Ui(() => Get<TextBox>(form, "HeaderTextBox").Text));
 
             var next = OpenPreview(Sample("preview"));
-            Assert.Equal(new[] { "QuavaLix-Printer", "7", "3" }, program.Ui(() => new[] { Control<AxComboBox>(next, "PrinterComboBox").Text, Control<TextBox>(next, "HeaderTextBox").Text, Control<TextBox>(next, "BottomMarginBox").Text }));
+            Assert.Equal(new[] { "QuavaLix-Printer", "7", "3" }, program.Ui(() => new[] { Get<AxComboBox>(next, "PrinterComboBox").Text, Get<TextBox>(next, "HeaderTextBox").Text, Get<TextBox>(next, "BottomMarginBox").Text }));
             Assert.Equal(7, program.Ui(() => Get<gregn6Lib.GridppReport>(next, "Report").Printer.PrintOffsetX));
         }
 
@@ -269,10 +258,11 @@ namespace QuavaLix.PrintClient.Tests
             Assert.Contains("{\"id\":1,\"name\":\"Sales order\"", program.ServerLog.Last(line => line.Contains("refreshTemplate")));
             Assert.Contains("QuavaLix Trading Co., Ltd. 2026-12-01", PageLines(form));
 
-            string token = Get<string>(form, "ApiPath");
-            typeof(PrintPreviewForm).GetField("ApiPath", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).SetValue(form, "expired");
+            var apiPath = typeof(PrintPreviewForm).GetField("ApiPath", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+            var token = apiPath.GetValue(form);
+            apiPath.SetValue(form, "expired");
             Assert.Equal("Invalid token, please sign in again", program.AnswerMessageBox(DialogResult.OK, () => menu.MenuItems[0].PerformClick()));
-            typeof(PrintPreviewForm).GetField("ApiPath", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).SetValue(form, token);
+            apiPath.SetValue(form, token);
 
             Assert.True(menu.MenuItems[1].Visible);
             SelectTemplate(form, 1);

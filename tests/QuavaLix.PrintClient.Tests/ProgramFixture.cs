@@ -84,6 +84,20 @@ namespace QuavaLix.PrintClient.Tests
             return answers;
         }
 
+        /// <summary>
+        /// Sends a message that opens a form and returns the new form once the RunForm field holds it.
+        /// </summary>
+        public T SendForNewForm<T>(string field, JObject message, out List<string> answers) where T : class
+        {
+            var previous = Get<T>(RunForm, field);
+            answers = Send(message);
+            return WaitFor(() =>
+            {
+                var current = Get<T>(RunForm, field);
+                return current != previous ? current : null;
+            });
+        }
+
         public int LoggedCount(string text)
         {
             lock (ServerLog)
