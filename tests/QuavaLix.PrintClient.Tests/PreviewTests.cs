@@ -269,7 +269,6 @@ namespace QuavaLix.PrintClient.Tests
             Assert.Equal("Delete this template?", program.AnswerMessageBox(DialogResult.Cancel, () => menu.MenuItems[1].PerformClick()));
             Assert.Equal(new[] { "Sales order", "Delivery note" }, TemplateNames(form));
             program.AnswerMessageBox(DialogResult.OK, () => menu.MenuItems[1].PerformClick());
-            WaitFor(() => TemplateNames(form).Length == 1);
             Assert.Equal(new[] { "Sales order" }, TemplateNames(form));
             Assert.Contains("-> {\"code\":200", program.ServerLog.Last(line => line.Contains("deleteTemplate")));
             Assert.Contains("QuavaLix Trading Co., Ltd. 2026-12-01", PageLines(form));

@@ -115,16 +115,17 @@ namespace QuavaLix.PrintClient.Tests
         }
 
         /// <summary>
-        /// Runs a handler that shows a message box, answers the box and returns its text.
+        /// Runs a handler that shows a message box, answers the box and returns its text once the handler has ended.
         /// </summary>
         public string AnswerMessageBox(DialogResult answer, Action handler = null)
         {
+            bool ended = handler == null;
             if (handler != null)
-                RunForm.BeginInvoke(handler);
+                RunForm.BeginInvoke((Action)(() => { handler(); ended = true; }));
             Form box = WaitFor(() => Ui(() => Application.OpenForms.Cast<Form>().FirstOrDefault(form => form.GetType().Name == "MessageBoxForm")));
             string text = Get<string>(box, "msgbox_text");
             Ui(() => box.DialogResult = answer);
-            WaitFor(() => Ui(() => !Application.OpenForms.Cast<Form>().Contains(box)));
+            WaitFor(() => Ui(() => ended && !Application.OpenForms.Cast<Form>().Contains(box)));
             return text;
         }
 
