@@ -31,6 +31,10 @@ run_tests() {
     echo "The test process hung after its last test and was stopped; no test failed."
     rc=0
   fi
+  if [ $rc = 0 ] && ! grep -q "Finished:" "$log"; then
+    echo "The test process ended before its tests had finished."
+    rc=1
+  fi
   rm -f "$log"
   return $rc
 }

@@ -66,7 +66,7 @@ namespace QuavaLix.ExtensionComponents
             }
             catch (Exception ex)
             {
-                Console.WriteLine(ex.Message);
+                Invoke(new MethodInvoker(() => MessageBox.Show(ex.Message)));
             }
         }
 
@@ -179,20 +179,25 @@ namespace QuavaLix.ExtensionComponents
 			try
 			{
 				FleckLog.Level = LogLevel.Info;
-				WebSocketServer server = new WebSocketServer(System.Configuration.ConfigurationManager.AppSettings["WebSocketLocation"] ?? "ws://0.0.0.0:8310", true);
+				WebSocketServer server = new WebSocketServer(System.Configuration.ConfigurationManager.AppSettings["WebSocketLocation"] ?? "ws://127.0.0.1:8310", true);
+				string[] allowedOrigins = (System.Configuration.ConfigurationManager.AppSettings["AllowedOrigins"] ?? string.Empty).Split(',');
 				server.Start(socket =>
 				{
-					socket.OnError = exception =>
+					// 只接受允许的网页来源
+					if (!allowedOrigins.Contains(socket.ConnectionInfo.Origin))
 					{
-						NotifyIconHelper.Stop();
-						Environment.Exit(0);
-					};
+						socket.OnOpen = socket.Close;
+						return;
+					}
+					socket.OnError = exception => socket.Close();
 					socket.OnMessage = message => Print(message, socket);
 				});
 			}
 			catch (Exception ex)
 			{
-				Console.WriteLine(ex.Message);
+				MessageBox.Show(ex.Message);
+				NotifyIconHelper.Stop();
+				Application.Exit();
 			}
 		}
 	}

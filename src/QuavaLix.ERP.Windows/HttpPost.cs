@@ -39,8 +39,8 @@ namespace QuavaLix.ERP.Windows
             }
             catch (Exception ex) when (returnError)
             {
-                var status = (ex as WebException)?.Response as HttpWebResponse;
-                return new JObject { ["code"] = status != null ? (int)status.StatusCode : 500, ["content"] = ex.Message };
+                using (var status = (ex as WebException)?.Response as HttpWebResponse)
+                    return new JObject { ["code"] = status != null ? (int)status.StatusCode : 500, ["content"] = ex.Message };
             }
         }
     }

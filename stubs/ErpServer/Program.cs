@@ -167,6 +167,7 @@ static class Program
         using (var ws = new WebSocketSharp.WebSocket(url))
         {
             ws.Log.Output = (d, f) => { };   // keep the library's own log quiet; errors come via OnError
+            ws.Origin = "http://127.0.0.1:5080";   // the ERP page's origin, as a browser sends it
             ws.OnMessage += (s, e) => Console.WriteLine("answer: " + e.Data);
             ws.OnError += (s, e) => { error = e.Message; Console.WriteLine("error: " + e.Message); };
             bool opened = false;

@@ -1,6 +1,7 @@
 // Stand-in for the Fleck WebSocket server library (not served by any registry here): the members the
 // print client calls, handing the protocol on to websocket-sharp (WebSocketSharp-netstandard).
 using System;
+using System.IO;
 using System.Net;
 using System.Threading.Tasks;
 using WebSocketSharp.Server;
@@ -20,11 +21,19 @@ namespace Fleck
         public static LogLevel Level = LogLevel.Info;
     }
 
+    public interface IWebSocketConnectionInfo
+    {
+        string Origin { get; }
+    }
+
     public interface IWebSocketConnection
     {
+        Action OnOpen { get; set; }
         Action<string> OnMessage { get; set; }
         Action<Exception> OnError { get; set; }
+        IWebSocketConnectionInfo ConnectionInfo { get; }
         Task Send(string message);
+        void Close();
     }
 
     public class WebSocketServer : IDisposable
@@ -49,11 +58,18 @@ namespace Fleck
             server.Stop();
         }
 
-        private class Connection : WebSocketBehavior, IWebSocketConnection
+        private class Connection : WebSocketBehavior, IWebSocketConnection, IWebSocketConnectionInfo
         {
             internal Action<IWebSocketConnection> config;
+            private Action onOpen = () => { };
             private Action<string> onMessage = message => { };
             private Action<Exception> onError = exception => { };
+
+            Action IWebSocketConnection.OnOpen
+            {
+                get { return onOpen; }
+                set { onOpen = value; }
+            }
 
             Action<string> IWebSocketConnection.OnMessage
             {
@@ -67,15 +83,25 @@ namespace Fleck
                 set { onError = value; }
             }
 
+            IWebSocketConnectionInfo IWebSocketConnection.ConnectionInfo => this;
+
+            string IWebSocketConnectionInfo.Origin => Context.Origin;
+
             Task IWebSocketConnection.Send(string message)
             {
                 Send(message);
                 return Task.FromResult(0);
             }
 
+            void IWebSocketConnection.Close()
+            {
+                Context.WebSocket.Close();
+            }
+
             protected override void OnOpen()
             {
                 config(this);
+                onOpen();
             }
 
             protected override void OnMessage(WebSocketSharp.MessageEventArgs e)
@@ -87,6 +113,13 @@ namespace Fleck
             protected override void OnError(WebSocketSharp.ErrorEventArgs e)
             {
                 onError(e.Exception);
+            }
+
+            // A connection that breaks off without the closing handshake (a reset) is an error, as in Fleck.
+            protected override void OnClose(WebSocketSharp.CloseEventArgs e)
+            {
+                if (!e.WasClean)
+                    onError(new IOException(e.Reason));
             }
         }
     }

@@ -23,6 +23,7 @@ namespace QuavaLix.PrintClient.Tests
     /// </summary>
     public sealed class ProgramFixture : IDisposable
     {
+        public const string Origin = "http://127.0.0.1:5080";
         public static readonly string Root = FindRoot(AppDomain.CurrentDomain.BaseDirectory);
         public readonly string PrintFolder = Path.Combine(Path.GetTempPath(), "quavalix-prints-" + Guid.NewGuid().ToString("N"));
         public readonly List<string> ServerLog = new List<string>();
@@ -71,7 +72,7 @@ namespace QuavaLix.PrintClient.Tests
         public List<string> Send(JObject message)
         {
             var answers = new List<string>();
-            var socket = new WebSocket("ws://127.0.0.1:8310");
+            var socket = new WebSocket("ws://127.0.0.1:8310") { Origin = Origin };
             socket.Log.Output = (data, file) => { };
             socket.OnMessage += (sender, e) =>
             {

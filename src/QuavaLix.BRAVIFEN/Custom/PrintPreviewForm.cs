@@ -73,12 +73,12 @@ namespace QuavaLix.ExtensionComponents
             }
 
             JObject data = obj[ResolveLiteral(5934)] as JObject;
-            PageConfigs[select] = data;
             if (data == null)
             {
                 MessageBox.Show(ResolveLiteral(5952), ResolveLiteral(4622), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 return;
             }
+            PageConfigs[select] = data;
 
             MessageBox.Show(ResolveLiteral(6008), ResolveLiteral(4622), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             var items = PageConfigs.Select(JsonStringReaders.Instance.ReadStringItem).ToList();
