@@ -49,6 +49,7 @@ namespace QuavaLix.ExtensionComponents
             }
             catch (Exception ex)
             {
+                (ex as WebException)?.Response?.Dispose();
                 if (showMessage)
                     MessageBox.Show("Update check failed: " + ex.Message, "Prompt", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
