@@ -18,11 +18,7 @@ namespace QuavaLix.PrintClient.Tests
         [Fact]
         public void Start_listens_on_8310_and_writes_the_auto_start_entry()
         {
-            using (var socket = new WebSocket("ws://127.0.0.1:8310") { Origin = Origin })
-            {
-                socket.Connect();
-                Assert.True(socket.IsAlive);
-            }
+            AssertServed();
 
             using (var run = Registry.CurrentUser.OpenSubKey(@"Software\Microsoft\Windows\CurrentVersion\Run"))
             {
@@ -52,6 +48,11 @@ namespace QuavaLix.PrintClient.Tests
                 client.LingerState = new LingerOption(true, 0);
             }
             Thread.Sleep(1000);
+            AssertServed();
+        }
+
+        private static void AssertServed()
+        {
             using (var socket = new WebSocket("ws://127.0.0.1:8310") { Origin = Origin })
             {
                 socket.Connect();
