@@ -7,7 +7,7 @@ namespace Bootstrapper
     /// </summary>
     internal static class ConfigurationBootstrap
     {
-        internal static void BxM9i45zdvdVG()
+        internal static void Initialize()
         {
             StringResources.Load();
         }

@@ -9,7 +9,7 @@ namespace Launcher
         private static void Main()
         {
             bool createdNew;
-            StartupInitializer.v4u5yKkaKc6RixpTaV.kLjw4iIsCLsZtxc4lksN0j();
+            StartupInitializer.StartupHook.Initialize();
             System.Threading.Mutex mutex = new System.Threading.Mutex(true, System.Windows.Forms.Application.ProductName, out createdNew);
             if (!createdNew)
             {
@@ -20,7 +20,7 @@ namespace Launcher
 
             System.Windows.Forms.Application.EnableVisualStyles();
             System.Windows.Forms.Application.SetCompatibleTextRenderingDefault(false);
-            Bootstrapper.ConfigurationBootstrap.BxM9i45zdvdVG();
+            Bootstrapper.ConfigurationBootstrap.Initialize();
             QuavaLix.ExtensionComponents.RegistryHelper.WriterRegistryInfo();
             QuavaLix.ExtensionComponents.NotifyIconHelper.Start();
             QuavaLix.ExtensionComponents.VersionUpdateHelper.CheckUpdate(false);
@@ -37,7 +37,7 @@ namespace Launcher
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static void RunSetup()
         {
-            StartupInitializer.v4u5yKkaKc6RixpTaV.kLjw4iIsCLsZtxc4lksN0j();
+            StartupInitializer.StartupHook.Initialize();
         }
     }
 }

@@ -43,7 +43,7 @@ namespace QuavaLix.ExtensionComponents
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             internal static void EnsureInitialized()
             {
-                Bootstrapper.ConfigurationBootstrap.BxM9i45zdvdVG();
+                Bootstrapper.ConfigurationBootstrap.Initialize();
             }
         }
 
@@ -67,7 +67,7 @@ namespace QuavaLix.ExtensionComponents
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             internal static void EnsureInitializedOnce()
             {
-                Bootstrapper.ConfigurationBootstrap.BxM9i45zdvdVG();
+                Bootstrapper.ConfigurationBootstrap.Initialize();
             }
 
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -452,7 +452,7 @@ namespace QuavaLix.ExtensionComponents
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static void InvokeStartup()
         {
-            Bootstrapper.ConfigurationBootstrap.BxM9i45zdvdVG();
+            Bootstrapper.ConfigurationBootstrap.Initialize();
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
