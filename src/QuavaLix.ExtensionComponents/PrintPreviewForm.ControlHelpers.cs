@@ -50,7 +50,7 @@ namespace QuavaLix.ExtensionComponents
         private sealed class ExportContext
         {
             public PrintPreviewForm Owner = null;
-            public System.Data.DataRow DataRow2 = null;
+            public System.Data.DataRow Row = null;
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public ExportContext()
             {
@@ -60,7 +60,7 @@ namespace QuavaLix.ExtensionComponents
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             internal void ApplyExportField(string item)
             {
-                string e = (string) GetRowString(DataRow2, TrimString(item));
+                string e = (string) GetRowString(Row, TrimString(item));
                 Owner.ReportExportName = (string) ReplaceText(Owner.ReportExportName, ConcatStrings(GetLookupString(7798), item, GetLookupString(7804)), e);
             }
 

@@ -15,47 +15,47 @@ namespace QuavaLix.ExtensionComponents
             this.RefreshButton = new AxXtremeSuiteControls.AxPushButton();
             this.SaveButton = new AxXtremeSuiteControls.AxPushButton();
             this.PrinterComboBox = new AxXtremeSuiteControls.AxComboBox();
-            this.HeaderTextBox = new System.Windows.Forms.TextBox();
-            this.BottomMarginBox = new System.Windows.Forms.TextBox();
+            this.OffsetXTextBox = new System.Windows.Forms.TextBox();
+            this.OffsetYTextBox = new System.Windows.Forms.TextBox();
+            this.OffsetYLabel = new System.Windows.Forms.Label();
+            this.OffsetXLabel = new System.Windows.Forms.Label();
             this.PrinterLabel = new System.Windows.Forms.Label();
-            this.TopMarginLabel = new System.Windows.Forms.Label();
-            this.BottomMarginLabel = new System.Windows.Forms.Label();
             this.PrintViewer = new Axgregn6Lib.AxGRPrintViewer();
-            this.StatusLabel = new System.Windows.Forms.Label();
-            this.ItemGrid = new System.Windows.Forms.DataGridView();
+            this.SeparatorLabel = new System.Windows.Forms.Label();
+            this.TemplateGrid = new System.Windows.Forms.DataGridView();
             this.NameColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.PriceModeComboBox = new AxXtremeSuiteControls.AxComboBox();
             this.ImageManager = new AxXtremeCommandBars.AxImageManager();
             this.PageInfoEdit = new AxXtremeSuiteControls.AxFlatEdit();
             this.ScaleComboBox = new AxXtremeSuiteControls.AxComboBox();
-            this.PreviousPageButton = new AxXtremeSuiteControls.AxPushButton();
-            this.ZoomButton = new AxXtremeSuiteControls.AxPushButton();
+            this.ZoomOutButton = new AxXtremeSuiteControls.AxPushButton();
             this.NextPageButton = new AxXtremeSuiteControls.AxPushButton();
-            this.PrintSetupButton = new AxXtremeSuiteControls.AxPushButton();
-            this.LastPageButton = new AxXtremeSuiteControls.AxPushButton();
-            this.FirstPageButton = new AxXtremeSuiteControls.AxPushButton();
-            this.CloseButton = new AxXtremeSuiteControls.AxPushButton();
-            this.ExitButton = new AxXtremeSuiteControls.AxPushButton();
-            this.ExportPdfButton = new AxXtremeSuiteControls.AxPushButton();
+            this.PreviousPageButton = new AxXtremeSuiteControls.AxPushButton();
+            this.ZoomInButton = new AxXtremeSuiteControls.AxPushButton();
+            this.ExportButton = new AxXtremeSuiteControls.AxPushButton();
+            this.ActualSizeButton = new AxXtremeSuiteControls.AxPushButton();
+            this.PrintSettingsButton = new AxXtremeSuiteControls.AxPushButton();
+            this.TrayMenuButton = new AxXtremeSuiteControls.AxPushButton();
+            this.PrintButton = new AxXtremeSuiteControls.AxPushButton();
             this.OptionsGroup.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.RefreshButton)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.SaveButton)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.PrinterComboBox)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.PrintViewer)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.ItemGrid)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.TemplateGrid)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.PriceModeComboBox)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.ImageManager)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.PageInfoEdit)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.ScaleComboBox)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.PreviousPageButton)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.ZoomButton)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ZoomOutButton)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.NextPageButton)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.PrintSetupButton)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.LastPageButton)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.FirstPageButton)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.CloseButton)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.ExitButton)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.ExportPdfButton)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.PreviousPageButton)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ZoomInButton)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ExportButton)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ActualSizeButton)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.PrintSettingsButton)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.TrayMenuButton)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.PrintButton)).BeginInit();
             this.SuspendLayout();
             // 
             // OptionsGroup
@@ -64,16 +64,16 @@ namespace QuavaLix.ExtensionComponents
             this.OptionsGroup.Controls.Add(this.RefreshButton);
             this.OptionsGroup.Controls.Add(this.SaveButton);
             this.OptionsGroup.Controls.Add(this.PrinterComboBox);
-            this.OptionsGroup.Controls.Add(this.HeaderTextBox);
-            this.OptionsGroup.Controls.Add(this.BottomMarginBox);
+            this.OptionsGroup.Controls.Add(this.OffsetXTextBox);
+            this.OptionsGroup.Controls.Add(this.OffsetYTextBox);
+            this.OptionsGroup.Controls.Add(this.OffsetYLabel);
+            this.OptionsGroup.Controls.Add(this.OffsetXLabel);
             this.OptionsGroup.Controls.Add(this.PrinterLabel);
-            this.OptionsGroup.Controls.Add(this.TopMarginLabel);
-            this.OptionsGroup.Controls.Add(this.BottomMarginLabel);
             this.OptionsGroup.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.OptionsGroup.Font = new System.Drawing.Font("Times New Roman", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.OptionsGroup.ForeColor = System.Drawing.Color.MediumSeaGreen;
             this.OptionsGroup.Location = new System.Drawing.Point(423, 43);
-            this.OptionsGroup.Name = "GridPanel";
+            this.OptionsGroup.Name = "OptionsGroup";
             this.OptionsGroup.Size = new System.Drawing.Size(560, 170);
             this.OptionsGroup.TabIndex = 10;
             this.OptionsGroup.TabStop = false;
@@ -84,7 +84,7 @@ namespace QuavaLix.ExtensionComponents
             // 
             this.RefreshButton.Location = new System.Drawing.Point(441, 129);
             this.RefreshButton.Name = "RefreshButton";
-            this.RefreshButton.OcxState = ((System.Windows.Forms.AxHost.State)(resources.GetObject("I3g3iwU7G4.OcxState")));
+            this.RefreshButton.OcxState = ((System.Windows.Forms.AxHost.State)(resources.GetObject("RefreshButton.OcxState")));
             this.RefreshButton.Size = new System.Drawing.Size(89, 27);
             this.RefreshButton.TabIndex = 13;
             this.RefreshButton.ClickEvent += new System.EventHandler(this.LoadFormValues);
@@ -93,7 +93,7 @@ namespace QuavaLix.ExtensionComponents
             // 
             this.SaveButton.Location = new System.Drawing.Point(316, 129);
             this.SaveButton.Name = "SaveButton";
-            this.SaveButton.OcxState = ((System.Windows.Forms.AxHost.State)(resources.GetObject("D0g3DoMORK.OcxState")));
+            this.SaveButton.OcxState = ((System.Windows.Forms.AxHost.State)(resources.GetObject("SaveButton.OcxState")));
             this.SaveButton.Size = new System.Drawing.Size(89, 27);
             this.SaveButton.TabIndex = 13;
             this.SaveButton.ClickEvent += new System.EventHandler(this.SaveFormValues);
@@ -102,58 +102,58 @@ namespace QuavaLix.ExtensionComponents
             // 
             this.PrinterComboBox.Location = new System.Drawing.Point(140, 27);
             this.PrinterComboBox.Name = "PrinterComboBox";
-            this.PrinterComboBox.OcxState = ((System.Windows.Forms.AxHost.State)(resources.GetObject("TrP3XwLEyZ.OcxState")));
+            this.PrinterComboBox.OcxState = ((System.Windows.Forms.AxHost.State)(resources.GetObject("PrinterComboBox.OcxState")));
             this.PrinterComboBox.Size = new System.Drawing.Size(390, 25);
             this.PrinterComboBox.TabIndex = 12;
-            this.PrinterComboBox.ClickEvent += new System.EventHandler(this.RunZoomSequence);
+            this.PrinterComboBox.ClickEvent += new System.EventHandler(this.ApplyScale);
             // 
-            // HeaderTextBox
+            // OffsetXTextBox
             // 
-            this.HeaderTextBox.Location = new System.Drawing.Point(140, 64);
-            this.HeaderTextBox.Multiline = true;
-            this.HeaderTextBox.Name = "HeaderTextBox";
-            this.HeaderTextBox.Size = new System.Drawing.Size(100, 25);
-            this.HeaderTextBox.TabIndex = 2;
-            this.HeaderTextBox.Text = "";
+            this.OffsetXTextBox.Location = new System.Drawing.Point(140, 64);
+            this.OffsetXTextBox.Multiline = true;
+            this.OffsetXTextBox.Name = "OffsetXTextBox";
+            this.OffsetXTextBox.Size = new System.Drawing.Size(100, 25);
+            this.OffsetXTextBox.TabIndex = 2;
+            this.OffsetXTextBox.Text = "";
             // 
-            // BottomMarginBox
+            // OffsetYTextBox
             // 
-            this.BottomMarginBox.Location = new System.Drawing.Point(140, 99);
-            this.BottomMarginBox.Multiline = true;
-            this.BottomMarginBox.Name = "BottomMarginBox";
-            this.BottomMarginBox.Size = new System.Drawing.Size(100, 25);
-            this.BottomMarginBox.TabIndex = 2;
-            this.BottomMarginBox.Text = "";
+            this.OffsetYTextBox.Location = new System.Drawing.Point(140, 99);
+            this.OffsetYTextBox.Multiline = true;
+            this.OffsetYTextBox.Name = "OffsetYTextBox";
+            this.OffsetYTextBox.Size = new System.Drawing.Size(100, 25);
+            this.OffsetYTextBox.TabIndex = 2;
+            this.OffsetYTextBox.Text = "";
+            // 
+            // OffsetYLabel
+            // 
+            this.OffsetYLabel.AutoSize = true;
+            this.OffsetYLabel.ForeColor = System.Drawing.SystemColors.ControlText;
+            this.OffsetYLabel.Location = new System.Drawing.Point(48, 102);
+            this.OffsetYLabel.Name = "OffsetYLabel";
+            this.OffsetYLabel.Size = new System.Drawing.Size(83, 17);
+            this.OffsetYLabel.TabIndex = 0;
+            this.OffsetYLabel.Text = "PrinterLabel";
+            // 
+            // OffsetXLabel
+            // 
+            this.OffsetXLabel.AutoSize = true;
+            this.OffsetXLabel.ForeColor = System.Drawing.SystemColors.ControlText;
+            this.OffsetXLabel.Location = new System.Drawing.Point(47, 67);
+            this.OffsetXLabel.Name = "OffsetXLabel";
+            this.OffsetXLabel.Size = new System.Drawing.Size(84, 17);
+            this.OffsetXLabel.TabIndex = 0;
+            this.OffsetXLabel.Text = "TopMarginLabel";
             // 
             // PrinterLabel
             // 
             this.PrinterLabel.AutoSize = true;
             this.PrinterLabel.ForeColor = System.Drawing.SystemColors.ControlText;
-            this.PrinterLabel.Location = new System.Drawing.Point(48, 102);
+            this.PrinterLabel.Location = new System.Drawing.Point(6, 30);
             this.PrinterLabel.Name = "PrinterLabel";
-            this.PrinterLabel.Size = new System.Drawing.Size(83, 17);
+            this.PrinterLabel.Size = new System.Drawing.Size(128, 17);
             this.PrinterLabel.TabIndex = 0;
-            this.PrinterLabel.Text = "PrinterLabel";
-            // 
-            // TopMarginLabel
-            // 
-            this.TopMarginLabel.AutoSize = true;
-            this.TopMarginLabel.ForeColor = System.Drawing.SystemColors.ControlText;
-            this.TopMarginLabel.Location = new System.Drawing.Point(47, 67);
-            this.TopMarginLabel.Name = "TopMarginLabel";
-            this.TopMarginLabel.Size = new System.Drawing.Size(84, 17);
-            this.TopMarginLabel.TabIndex = 0;
-            this.TopMarginLabel.Text = "TopMarginLabel";
-            // 
-            // BottomMarginLabel
-            // 
-            this.BottomMarginLabel.AutoSize = true;
-            this.BottomMarginLabel.ForeColor = System.Drawing.SystemColors.ControlText;
-            this.BottomMarginLabel.Location = new System.Drawing.Point(6, 30);
-            this.BottomMarginLabel.Name = "BottomMarginLabel";
-            this.BottomMarginLabel.Size = new System.Drawing.Size(128, 17);
-            this.BottomMarginLabel.TabIndex = 0;
-            this.BottomMarginLabel.Text = "BottomMarginLabel";
+            this.PrinterLabel.Text = "BottomMarginLabel";
             // 
             // PrintViewer
             // 
@@ -163,30 +163,30 @@ namespace QuavaLix.ExtensionComponents
             this.PrintViewer.Enabled = true;
             this.PrintViewer.Location = new System.Drawing.Point(206, 43);
             this.PrintViewer.Name = "PrintViewer";
-            this.PrintViewer.OcxState = ((System.Windows.Forms.AxHost.State)(resources.GetObject("Udb3vpvYEo.OcxState")));
+            this.PrintViewer.OcxState = ((System.Windows.Forms.AxHost.State)(resources.GetObject("PrintViewer.OcxState")));
             this.PrintViewer.Size = new System.Drawing.Size(1019, 721);
             this.PrintViewer.TabIndex = 14;
             // 
-            // StatusLabel
+            // SeparatorLabel
             // 
-            this.StatusLabel.BackColor = System.Drawing.Color.DarkGray;
-            this.StatusLabel.Location = new System.Drawing.Point(0, 0);
-            this.StatusLabel.MaximumSize = new System.Drawing.Size(1000, 1);
-            this.StatusLabel.MinimumSize = new System.Drawing.Size(10, 1);
-            this.StatusLabel.Name = "StatusLabel";
-            this.StatusLabel.Size = new System.Drawing.Size(199, 1);
-            this.StatusLabel.TabIndex = 15;
+            this.SeparatorLabel.BackColor = System.Drawing.Color.DarkGray;
+            this.SeparatorLabel.Location = new System.Drawing.Point(0, 0);
+            this.SeparatorLabel.MaximumSize = new System.Drawing.Size(1000, 1);
+            this.SeparatorLabel.MinimumSize = new System.Drawing.Size(10, 1);
+            this.SeparatorLabel.Name = "SeparatorLabel";
+            this.SeparatorLabel.Size = new System.Drawing.Size(199, 1);
+            this.SeparatorLabel.TabIndex = 15;
             // 
-            // ItemGrid
+            // TemplateGrid
             // 
-            this.ItemGrid.AllowUserToAddRows = false;
-            this.ItemGrid.AllowUserToDeleteRows = false;
-            this.ItemGrid.AllowUserToResizeColumns = false;
-            this.ItemGrid.AllowUserToResizeRows = false;
-            this.ItemGrid.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
+            this.TemplateGrid.AllowUserToAddRows = false;
+            this.TemplateGrid.AllowUserToDeleteRows = false;
+            this.TemplateGrid.AllowUserToResizeColumns = false;
+            this.TemplateGrid.AllowUserToResizeRows = false;
+            this.TemplateGrid.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
             | System.Windows.Forms.AnchorStyles.Left)));
-            this.ItemGrid.BackgroundColor = System.Drawing.Color.White;
-            this.ItemGrid.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+            this.TemplateGrid.BackgroundColor = System.Drawing.Color.White;
+            this.TemplateGrid.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             dataGridViewCellStyle1.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
             dataGridViewCellStyle1.BackColor = System.Drawing.SystemColors.Control;
             dataGridViewCellStyle1.Font = new System.Drawing.Font("Times New Roman", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
@@ -194,21 +194,21 @@ namespace QuavaLix.ExtensionComponents
             dataGridViewCellStyle1.SelectionBackColor = System.Drawing.SystemColors.Highlight;
             dataGridViewCellStyle1.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
             dataGridViewCellStyle1.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
-            this.ItemGrid.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle1;
-            this.ItemGrid.ColumnHeadersHeight = 30;
-            this.ItemGrid.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
-            this.ItemGrid.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.TemplateGrid.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle1;
+            this.TemplateGrid.ColumnHeadersHeight = 30;
+            this.TemplateGrid.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
+            this.TemplateGrid.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
             this.NameColumn});
-            this.ItemGrid.Location = new System.Drawing.Point(0, 0);
-            this.ItemGrid.MultiSelect = false;
-            this.ItemGrid.Name = "ItemGrid";
-            this.ItemGrid.ReadOnly = true;
-            this.ItemGrid.RowHeadersWidth = 35;
-            this.ItemGrid.RowHeadersWidthSizeMode = System.Windows.Forms.DataGridViewRowHeadersWidthSizeMode.DisableResizing;
-            this.ItemGrid.RowTemplate.Height = 30;
-            this.ItemGrid.Size = new System.Drawing.Size(205, 764);
-            this.ItemGrid.TabIndex = 17;
-            this.ItemGrid.RowPostPaint += new System.Windows.Forms.DataGridViewRowPostPaintEventHandler(this.PaintRowNumbers);
+            this.TemplateGrid.Location = new System.Drawing.Point(0, 0);
+            this.TemplateGrid.MultiSelect = false;
+            this.TemplateGrid.Name = "TemplateGrid";
+            this.TemplateGrid.ReadOnly = true;
+            this.TemplateGrid.RowHeadersWidth = 35;
+            this.TemplateGrid.RowHeadersWidthSizeMode = System.Windows.Forms.DataGridViewRowHeadersWidthSizeMode.DisableResizing;
+            this.TemplateGrid.RowTemplate.Height = 30;
+            this.TemplateGrid.Size = new System.Drawing.Size(205, 764);
+            this.TemplateGrid.TabIndex = 17;
+            this.TemplateGrid.RowPostPaint += new System.Windows.Forms.DataGridViewRowPostPaintEventHandler(this.PaintRowNumbers);
             // 
             // NameColumn
             // 
@@ -225,7 +225,7 @@ namespace QuavaLix.ExtensionComponents
             // 
             this.PriceModeComboBox.Location = new System.Drawing.Point(954, 10);
             this.PriceModeComboBox.Name = "PriceModeComboBox";
-            this.PriceModeComboBox.OcxState = ((System.Windows.Forms.AxHost.State)(resources.GetObject("Qaj3TCu9RC.OcxState")));
+            this.PriceModeComboBox.OcxState = ((System.Windows.Forms.AxHost.State)(resources.GetObject("PriceModeComboBox.OcxState")));
             this.PriceModeComboBox.Size = new System.Drawing.Size(130, 25);
             this.PriceModeComboBox.TabIndex = 18;
             // 
@@ -235,7 +235,7 @@ namespace QuavaLix.ExtensionComponents
             this.ImageManager.Location = new System.Drawing.Point(336, 235);
             this.ImageManager.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
             this.ImageManager.Name = "ImageManager";
-            this.ImageManager.OcxState = ((System.Windows.Forms.AxHost.State)(resources.GetObject("ybP3NAoRZY.OcxState")));
+            this.ImageManager.OcxState = ((System.Windows.Forms.AxHost.State)(resources.GetObject("ImageManager.OcxState")));
             this.ImageManager.Size = new System.Drawing.Size(24, 24);
             this.ImageManager.TabIndex = 16;
             // 
@@ -243,7 +243,7 @@ namespace QuavaLix.ExtensionComponents
             // 
             this.PageInfoEdit.Location = new System.Drawing.Point(555, 10);
             this.PageInfoEdit.Name = "PageInfoEdit";
-            this.PageInfoEdit.OcxState = ((System.Windows.Forms.AxHost.State)(resources.GetObject("eAA36pmuQe.OcxState")));
+            this.PageInfoEdit.OcxState = ((System.Windows.Forms.AxHost.State)(resources.GetObject("PageInfoEdit.OcxState")));
             this.PageInfoEdit.Size = new System.Drawing.Size(57, 25);
             this.PageInfoEdit.TabIndex = 13;
             // 
@@ -251,96 +251,96 @@ namespace QuavaLix.ExtensionComponents
             // 
             this.ScaleComboBox.Location = new System.Drawing.Point(375, 10);
             this.ScaleComboBox.Name = "ScaleComboBox";
-            this.ScaleComboBox.OcxState = ((System.Windows.Forms.AxHost.State)(resources.GetObject("jZK30AUFNO.OcxState")));
+            this.ScaleComboBox.OcxState = ((System.Windows.Forms.AxHost.State)(resources.GetObject("ScaleComboBox.OcxState")));
             this.ScaleComboBox.Size = new System.Drawing.Size(96, 25);
             this.ScaleComboBox.TabIndex = 12;
-            this.ScaleComboBox.ClickEvent += new System.EventHandler(this.RunZoomSequence);
+            this.ScaleComboBox.ClickEvent += new System.EventHandler(this.ApplyScale);
             // 
-            // PreviousPageButton
+            // ZoomOutButton
             // 
-            this.PreviousPageButton.Location = new System.Drawing.Point(336, 10);
-            this.PreviousPageButton.Name = "PreviousPageButton";
-            this.PreviousPageButton.OcxState = ((System.Windows.Forms.AxHost.State)(resources.GetObject("x2y3HQdx6w.OcxState")));
-            this.PreviousPageButton.Size = new System.Drawing.Size(33, 27);
-            this.PreviousPageButton.TabIndex = 11;
-            this.PreviousPageButton.Tag = "-1";
-            this.PreviousPageButton.ClickEvent += new System.EventHandler(this.OnZoomChanged);
-            // 
-            // ZoomButton
-            // 
-            this.ZoomButton.Location = new System.Drawing.Point(513, 10);
-            this.ZoomButton.Name = "ZoomButton";
-            this.ZoomButton.OcxState = ((System.Windows.Forms.AxHost.State)(resources.GetObject("IC03SMQEHL.OcxState")));
-            this.ZoomButton.Size = new System.Drawing.Size(33, 27);
-            this.ZoomButton.TabIndex = 11;
-            this.ZoomButton.Tag = "-1";
-            this.ZoomButton.ClickEvent += new System.EventHandler(this.UpdatePageInfo);
+            this.ZoomOutButton.Location = new System.Drawing.Point(336, 10);
+            this.ZoomOutButton.Name = "ZoomOutButton";
+            this.ZoomOutButton.OcxState = ((System.Windows.Forms.AxHost.State)(resources.GetObject("ZoomOutButton.OcxState")));
+            this.ZoomOutButton.Size = new System.Drawing.Size(33, 27);
+            this.ZoomOutButton.TabIndex = 11;
+            this.ZoomOutButton.Tag = "-1";
+            this.ZoomOutButton.ClickEvent += new System.EventHandler(this.OnZoomButtonClick);
             // 
             // NextPageButton
             // 
-            this.NextPageButton.Location = new System.Drawing.Point(477, 10);
+            this.NextPageButton.Location = new System.Drawing.Point(513, 10);
             this.NextPageButton.Name = "NextPageButton";
-            this.NextPageButton.OcxState = ((System.Windows.Forms.AxHost.State)(resources.GetObject("isG3nIKNKl.OcxState")));
+            this.NextPageButton.OcxState = ((System.Windows.Forms.AxHost.State)(resources.GetObject("NextPageButton.OcxState")));
             this.NextPageButton.Size = new System.Drawing.Size(33, 27);
             this.NextPageButton.TabIndex = 11;
-            this.NextPageButton.Tag = "0";
-            this.NextPageButton.ClickEvent += new System.EventHandler(this.UpdatePageInfo);
+            this.NextPageButton.Tag = "-1";
+            this.NextPageButton.ClickEvent += new System.EventHandler(this.OnPageButtonClick);
             // 
-            // PrintSetupButton
+            // PreviousPageButton
             // 
-            this.PrintSetupButton.Location = new System.Drawing.Point(297, 10);
-            this.PrintSetupButton.Name = "PrintSetupButton";
-            this.PrintSetupButton.OcxState = ((System.Windows.Forms.AxHost.State)(resources.GetObject("qHv3MdIwyo.OcxState")));
-            this.PrintSetupButton.Size = new System.Drawing.Size(33, 27);
-            this.PrintSetupButton.TabIndex = 11;
-            this.PrintSetupButton.Tag = "0";
-            this.PrintSetupButton.ClickEvent += new System.EventHandler(this.OnZoomChanged);
+            this.PreviousPageButton.Location = new System.Drawing.Point(477, 10);
+            this.PreviousPageButton.Name = "PreviousPageButton";
+            this.PreviousPageButton.OcxState = ((System.Windows.Forms.AxHost.State)(resources.GetObject("PreviousPageButton.OcxState")));
+            this.PreviousPageButton.Size = new System.Drawing.Size(33, 27);
+            this.PreviousPageButton.TabIndex = 11;
+            this.PreviousPageButton.Tag = "0";
+            this.PreviousPageButton.ClickEvent += new System.EventHandler(this.OnPageButtonClick);
             // 
-            // LastPageButton
+            // ZoomInButton
             // 
-            this.LastPageButton.Location = new System.Drawing.Point(863, 10);
-            this.LastPageButton.Name = "LastPageButton";
-            this.LastPageButton.OcxState = ((System.Windows.Forms.AxHost.State)(resources.GetObject("Ra73FfbP5q.OcxState")));
-            this.LastPageButton.Size = new System.Drawing.Size(85, 27);
-            this.LastPageButton.TabIndex = 11;
-            this.LastPageButton.ClickEvent += new System.EventHandler(this.OnExportButtonClick);
+            this.ZoomInButton.Location = new System.Drawing.Point(297, 10);
+            this.ZoomInButton.Name = "ZoomInButton";
+            this.ZoomInButton.OcxState = ((System.Windows.Forms.AxHost.State)(resources.GetObject("ZoomInButton.OcxState")));
+            this.ZoomInButton.Size = new System.Drawing.Size(33, 27);
+            this.ZoomInButton.TabIndex = 11;
+            this.ZoomInButton.Tag = "0";
+            this.ZoomInButton.ClickEvent += new System.EventHandler(this.OnZoomButtonClick);
             // 
-            // FirstPageButton
+            // ExportButton
             // 
-            this.FirstPageButton.Location = new System.Drawing.Point(760, 10);
-            this.FirstPageButton.Name = "FirstPageButton";
-            this.FirstPageButton.OcxState = ((System.Windows.Forms.AxHost.State)(resources.GetObject("hFD3Il7rYd.OcxState")));
-            this.FirstPageButton.Size = new System.Drawing.Size(97, 27);
-            this.FirstPageButton.TabIndex = 11;
-            this.FirstPageButton.ClickEvent += new System.EventHandler(this.OnHideToolbarClick);
+            this.ExportButton.Location = new System.Drawing.Point(863, 10);
+            this.ExportButton.Name = "ExportButton";
+            this.ExportButton.OcxState = ((System.Windows.Forms.AxHost.State)(resources.GetObject("ExportButton.OcxState")));
+            this.ExportButton.Size = new System.Drawing.Size(85, 27);
+            this.ExportButton.TabIndex = 11;
+            this.ExportButton.ClickEvent += new System.EventHandler(this.OnExportButtonClick);
             // 
-            // CloseButton
+            // ActualSizeButton
             // 
-            this.CloseButton.Location = new System.Drawing.Point(624, 10);
-            this.CloseButton.Name = "CloseButton";
-            this.CloseButton.OcxState = ((System.Windows.Forms.AxHost.State)(resources.GetObject("MVK3V6hh5l.OcxState")));
-            this.CloseButton.Size = new System.Drawing.Size(130, 27);
-            this.CloseButton.TabIndex = 11;
-            this.CloseButton.ClickEvent += new System.EventHandler(this.ShowOptionsGroup);
+            this.ActualSizeButton.Location = new System.Drawing.Point(760, 10);
+            this.ActualSizeButton.Name = "ActualSizeButton";
+            this.ActualSizeButton.OcxState = ((System.Windows.Forms.AxHost.State)(resources.GetObject("ActualSizeButton.OcxState")));
+            this.ActualSizeButton.Size = new System.Drawing.Size(97, 27);
+            this.ActualSizeButton.TabIndex = 11;
+            this.ActualSizeButton.ClickEvent += new System.EventHandler(this.OnActualSizeButtonClick);
             // 
-            // ExitButton
+            // PrintSettingsButton
             // 
-            this.ExitButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.ExitButton.Location = new System.Drawing.Point(1194, 10);
-            this.ExitButton.Name = "ExitButton";
-            this.ExitButton.OcxState = ((System.Windows.Forms.AxHost.State)(resources.GetObject("TmW3APNc9M.OcxState")));
-            this.ExitButton.Size = new System.Drawing.Size(27, 27);
-            this.ExitButton.TabIndex = 11;
-            this.ExitButton.ClickEvent += new System.EventHandler(this.OnNotifyButtonClick);
+            this.PrintSettingsButton.Location = new System.Drawing.Point(624, 10);
+            this.PrintSettingsButton.Name = "PrintSettingsButton";
+            this.PrintSettingsButton.OcxState = ((System.Windows.Forms.AxHost.State)(resources.GetObject("PrintSettingsButton.OcxState")));
+            this.PrintSettingsButton.Size = new System.Drawing.Size(130, 27);
+            this.PrintSettingsButton.TabIndex = 11;
+            this.PrintSettingsButton.ClickEvent += new System.EventHandler(this.ShowOptionsGroup);
             // 
-            // ExportPdfButton
+            // TrayMenuButton
             // 
-            this.ExportPdfButton.Location = new System.Drawing.Point(206, 10);
-            this.ExportPdfButton.Name = "ExportPdfButton";
-            this.ExportPdfButton.OcxState = ((System.Windows.Forms.AxHost.State)(resources.GetObject("KXZ3tyIDTf.OcxState")));
-            this.ExportPdfButton.Size = new System.Drawing.Size(85, 27);
-            this.ExportPdfButton.TabIndex = 11;
-            this.ExportPdfButton.ClickEvent += new System.EventHandler(this.OnExportPdfButtonClick);
+            this.TrayMenuButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.TrayMenuButton.Location = new System.Drawing.Point(1194, 10);
+            this.TrayMenuButton.Name = "TrayMenuButton";
+            this.TrayMenuButton.OcxState = ((System.Windows.Forms.AxHost.State)(resources.GetObject("TrayMenuButton.OcxState")));
+            this.TrayMenuButton.Size = new System.Drawing.Size(27, 27);
+            this.TrayMenuButton.TabIndex = 11;
+            this.TrayMenuButton.ClickEvent += new System.EventHandler(this.OnTrayMenuButtonClick);
+            // 
+            // PrintButton
+            // 
+            this.PrintButton.Location = new System.Drawing.Point(206, 10);
+            this.PrintButton.Name = "PrintButton";
+            this.PrintButton.OcxState = ((System.Windows.Forms.AxHost.State)(resources.GetObject("PrintButton.OcxState")));
+            this.PrintButton.Size = new System.Drawing.Size(85, 27);
+            this.PrintButton.TabIndex = 11;
+            this.PrintButton.ClickEvent += new System.EventHandler(this.OnPrintButtonClick);
             // 
             // PrintPreviewForm
             // 
@@ -348,21 +348,21 @@ namespace QuavaLix.ExtensionComponents
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.BackColor = System.Drawing.Color.White;
             this.ClientSize = new System.Drawing.Size(1226, 765);
-            this.Controls.Add(this.ExitButton);
+            this.Controls.Add(this.TrayMenuButton);
             this.Controls.Add(this.PriceModeComboBox);
-            this.Controls.Add(this.ItemGrid);
+            this.Controls.Add(this.TemplateGrid);
             this.Controls.Add(this.ImageManager);
-            this.Controls.Add(this.StatusLabel);
+            this.Controls.Add(this.SeparatorLabel);
             this.Controls.Add(this.PageInfoEdit);
             this.Controls.Add(this.ScaleComboBox);
-            this.Controls.Add(this.PreviousPageButton);
-            this.Controls.Add(this.ZoomButton);
+            this.Controls.Add(this.ZoomOutButton);
             this.Controls.Add(this.NextPageButton);
-            this.Controls.Add(this.PrintSetupButton);
-            this.Controls.Add(this.LastPageButton);
-            this.Controls.Add(this.FirstPageButton);
-            this.Controls.Add(this.CloseButton);
-            this.Controls.Add(this.ExportPdfButton);
+            this.Controls.Add(this.PreviousPageButton);
+            this.Controls.Add(this.ZoomInButton);
+            this.Controls.Add(this.ExportButton);
+            this.Controls.Add(this.ActualSizeButton);
+            this.Controls.Add(this.PrintSettingsButton);
+            this.Controls.Add(this.PrintButton);
             this.Controls.Add(this.OptionsGroup);
             this.Controls.Add(this.PrintViewer);
             this.Font = new System.Drawing.Font("Times New Roman", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
@@ -378,20 +378,20 @@ namespace QuavaLix.ExtensionComponents
             ((System.ComponentModel.ISupportInitialize)(this.SaveButton)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.PrinterComboBox)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.PrintViewer)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.ItemGrid)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.TemplateGrid)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.PriceModeComboBox)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.ImageManager)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.PageInfoEdit)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.ScaleComboBox)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.PreviousPageButton)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.ZoomButton)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ZoomOutButton)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.NextPageButton)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.PrintSetupButton)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.LastPageButton)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.FirstPageButton)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.CloseButton)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.ExitButton)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.ExportPdfButton)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.PreviousPageButton)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ZoomInButton)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ExportButton)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ActualSizeButton)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.PrintSettingsButton)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.TrayMenuButton)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.PrintButton)).EndInit();
             this.ResumeLayout(false);
 
         }

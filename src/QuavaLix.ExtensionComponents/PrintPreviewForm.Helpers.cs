@@ -23,11 +23,11 @@ namespace QuavaLix.ExtensionComponents
             try
             {
                 if (IsBlankText(ListName)) return;
-                if (IsBlankText(ExportSuffix)) return;
+                if (IsBlankText(DocumentValue)) return;
 
                 var url = ConcatStrings(ApiBaseUrl, ResolveLiteral(7746));
-                var payload = new CredentialBundle<string, string, string>(ListName, QueryCode, ExportSuffix);
-                var res = SendHttpPostRequest(url, ApiPath, SerializeToJson(payload), 100000, false);
+                var payload = new CredentialBundle<string, string, string>(ListName, PermissionCode, DocumentValue);
+                var res = SendHttpPostRequest(url, Token, SerializeToJson(payload), 100000, false);
                 if (((JToken)GetJsonProperty(res, ResolveLiteral(5922))).Value<int>() != 200) return;
 
                 var websocketClient = Socket;
@@ -47,11 +47,11 @@ namespace QuavaLix.ExtensionComponents
             try
             {
                 if (IsBlankText(ListName)) return;
-                if (IsBlankText(ExportSuffix)) return;
+                if (IsBlankText(DocumentValue)) return;
 
                 var url = ConcatStrings(ApiBaseUrl, ResolveLiteral(7746));
-                var payload = new CredentialBundle<string, string, string>(ListName, QueryCode, ExportSuffix);
-                var response = SendHttpPostRequest(url, ApiPath, SerializeToJson(payload), 100000, false);
+                var payload = new CredentialBundle<string, string, string>(ListName, PermissionCode, DocumentValue);
+                var response = SendHttpPostRequest(url, Token, SerializeToJson(payload), 100000, false);
                 var code = ((JToken)GetJsonProperty(response, ResolveLiteral(5922))).Value<int>();
                 if (code != 200) return;
 
@@ -200,7 +200,7 @@ namespace QuavaLix.ExtensionComponents
             return ((JContainer)container).Count;
         }
 
-        internal static object GetReportDescription2(object report)
+        internal static object GetDescription(object report)
         {
             return ((gregn6Lib.IGridppReport)report).Description;
         }

@@ -19,39 +19,39 @@ namespace QuavaLix.ExtensionComponents
         /// <param name="e"></param>
         private void LoadFormValues(object sender, EventArgs e)
         {
-            PrinterComboBox.Text = ComboSelection;
-            HeaderTextBox.Text = HeaderText;
-            BottomMarginBox.Text = BottomMargin;
+            PrinterComboBox.Text = SavedPrinterName;
+            OffsetXTextBox.Text = OffsetX;
+            OffsetYTextBox.Text = OffsetY;
             OptionsGroup.Visible = false;
         }
 
         private void SaveFormValues(object sender, EventArgs e)
         {
-            if (PageConfigs == null || PageConfigs.Count <= 0)
+            if (ReportList == null || ReportList.Count <= 0)
                 return;
 
-            ComboSelection = PrinterComboBox.Text;
-            HeaderText = HeaderTextBox.Text;
-            BottomMargin = BottomMarginBox.Text;
-            WriteConfigValues(GetReportDescription2(Report), ResolveLiteral(4732), ComboSelection, null, ResolveLiteral(4758));
-            WriteConfigValues(GetReportDescription2(Report), ResolveLiteral(4796), HeaderText, null, ResolveLiteral(4758));
-            WriteConfigValues(GetReportDescription2(Report), ResolveLiteral(4820), BottomMargin, null, ResolveLiteral(4758));
-            Report.Printer.PrinterName = ComboSelection;
+            SavedPrinterName = PrinterComboBox.Text;
+            OffsetX = OffsetXTextBox.Text;
+            OffsetY = OffsetYTextBox.Text;
+            WriteConfigValues(GetDescription(Report), ResolveLiteral(4732), SavedPrinterName, null, ResolveLiteral(4758));
+            WriteConfigValues(GetDescription(Report), ResolveLiteral(4796), OffsetX, null, ResolveLiteral(4758));
+            WriteConfigValues(GetDescription(Report), ResolveLiteral(4820), OffsetY, null, ResolveLiteral(4758));
+            Report.Printer.PrinterName = SavedPrinterName;
             OptionsGroup.Visible = false;
         }
 
-        private void LoadRecordsFromServer(object sender, EventArgs e)
+        private void RefreshTemplate(object sender, EventArgs e)
         {
-            DataGridViewRow dataGridViewRow = ItemGrid.CurrentRow;
+            DataGridViewRow dataGridViewRow = TemplateGrid.CurrentRow;
             if (dataGridViewRow == null)
                 return;
 
             int templateId = 0;
             int select = 0;
             string name = dataGridViewRow.Cells[0].Value.ToString();
-            for (int i = 0; i < PageConfigs.Count; i++)
+            for (int i = 0; i < ReportList.Count; i++)
             {
-                JToken item = PageConfigs[i];
+                JToken item = ReportList[i];
                 if (item[ResolveLiteral(5000)].ToObject<string>() != name)
                     continue;
                 templateId = item[ResolveLiteral(5818)].ToObject<int>();
@@ -65,7 +65,7 @@ namespace QuavaLix.ExtensionComponents
                 return;
             }
 
-            JObject obj = (JObject)SendHttpPostRequest(ApiBaseUrl + ResolveLiteral(5866), ApiPath, SerializeToJson(new { Id = templateId, Name = name, Code = QueryCode }), 100000, true);
+            JObject obj = (JObject)SendHttpPostRequest(ApiBaseUrl + ResolveLiteral(5866), Token, SerializeToJson(new { Id = templateId, Name = name, Code = PermissionCode }), 100000, true);
             if (obj[ResolveLiteral(5922)].ToObject<int>() != 200)
             {
                 MessageBox.Show(obj[ResolveLiteral(5934)].ToObject<string>(), ResolveLiteral(4622), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
@@ -78,26 +78,26 @@ namespace QuavaLix.ExtensionComponents
                 MessageBox.Show(ResolveLiteral(5952), ResolveLiteral(4622), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 return;
             }
-            PageConfigs[select] = data;
+            ReportList[select] = data;
 
             MessageBox.Show(ResolveLiteral(6008), ResolveLiteral(4622), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-            var items = PageConfigs.Select(JsonStringReaders.Instance.ReadStringItem).ToList();
-            ItemGrid.DataSource = items;
+            var items = ReportList.Select(JsonStringReaders.Instance.ReadStringItem).ToList();
+            TemplateGrid.DataSource = items;
             BuildReport(data);
         }
 
-        private void DeleteRecordOnServer(object sender, EventArgs e)
+        private void DeleteTemplate(object sender, EventArgs e)
         {
-            DataGridViewRow dataGridViewRow = ItemGrid.CurrentRow;
+            DataGridViewRow dataGridViewRow = TemplateGrid.CurrentRow;
             if (dataGridViewRow == null)
                 return;
 
             int templateId = 0;
             int select = 0;
             string name = dataGridViewRow.Cells[0].Value.ToString();
-            for (int i = 0; i < PageConfigs.Count; i++)
+            for (int i = 0; i < ReportList.Count; i++)
             {
-                JToken item = PageConfigs[i];
+                JToken item = ReportList[i];
                 if (item[ResolveLiteral(5000)].ToObject<string>() != name)
                     continue;
                 templateId = item[ResolveLiteral(5818)].ToObject<int>();
@@ -116,19 +116,19 @@ namespace QuavaLix.ExtensionComponents
                 return;
             }
 
-            JObject obj = (JObject)SendHttpPostRequest(ApiBaseUrl + ResolveLiteral(6092), ApiPath, SerializeToJson(new { Id = templateId, Code = QueryCode }), 100000, true);
+            JObject obj = (JObject)SendHttpPostRequest(ApiBaseUrl + ResolveLiteral(6092), Token, SerializeToJson(new { Id = templateId, Code = PermissionCode }), 100000, true);
             if (obj[ResolveLiteral(5922)].ToObject<int>() != 200)
             {
                 MessageBox.Show(obj[ResolveLiteral(5934)].ToObject<string>(), ResolveLiteral(4622), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 return;
             }
 
-            PageConfigs.RemoveAt(select);
-            var items = PageConfigs.Select(JsonStringReaders.Instance.ReadStringEntry).ToList();
-            ItemGrid.DataSource = items;
+            ReportList.RemoveAt(select);
+            var items = ReportList.Select(JsonStringReaders.Instance.ReadStringEntry).ToList();
+            TemplateGrid.DataSource = items;
 
-            int current = ItemGrid.CurrentRow != null ? ItemGrid.CurrentRow.Index : -1;
-            if (current < 0 || PageConfigs.Count - 1 < current)
+            int current = TemplateGrid.CurrentRow != null ? TemplateGrid.CurrentRow.Index : -1;
+            if (current < 0 || ReportList.Count - 1 < current)
             {
                 PrintViewer.Stop();
                 Report = null;
@@ -137,7 +137,7 @@ namespace QuavaLix.ExtensionComponents
                 PrintViewer.Report = Report;
                 return;
             }
-            BuildReport((JObject)PageConfigs[current]);
+            BuildReport((JObject)ReportList[current]);
         }
 
         private void ApplyPriceMode(object sender, EventArgs e)
@@ -146,8 +146,8 @@ namespace QuavaLix.ExtensionComponents
                 return;
 
             StaticData.PriceAmountDisplayMode = PriceModeComboBox.ListIndex;
-            int select = ItemGrid.CurrentRow != null ? ItemGrid.CurrentRow.Index : -1;
-            if (select < 0 || PageConfigs.Count - 1 < select)
+            int select = TemplateGrid.CurrentRow != null ? TemplateGrid.CurrentRow.Index : -1;
+            if (select < 0 || ReportList.Count - 1 < select)
             {
                 PrintViewer.Stop();
                 Report = null;
@@ -157,7 +157,7 @@ namespace QuavaLix.ExtensionComponents
                 return;
             }
 
-            BuildReport((JObject)PageConfigs[select]);
+            BuildReport((JObject)ReportList[select]);
         }
 
         public static void TxtNum_KeyPress(object sender, KeyPressEventArgs e)
@@ -192,8 +192,8 @@ namespace QuavaLix.ExtensionComponents
 
         private void PaintRowNumbers(object sender, DataGridViewRowPostPaintEventArgs e)//datagridview  自动增加序号
         {
-            var rect = new Rectangle(e.RowBounds.Location.X, e.RowBounds.Location.Y, ItemGrid.RowHeadersWidth - 4, e.RowBounds.Height);
-            TextRenderer.DrawText(e.Graphics, (e.RowIndex + 1).ToString(), ItemGrid.RowHeadersDefaultCellStyle.Font, rect, ItemGrid.RowHeadersDefaultCellStyle.ForeColor, TextFormatFlags.Right | TextFormatFlags.VerticalCenter);
+            var rect = new Rectangle(e.RowBounds.Location.X, e.RowBounds.Location.Y, TemplateGrid.RowHeadersWidth - 4, e.RowBounds.Height);
+            TextRenderer.DrawText(e.Graphics, (e.RowIndex + 1).ToString(), TemplateGrid.RowHeadersDefaultCellStyle.Font, rect, TemplateGrid.RowHeadersDefaultCellStyle.ForeColor, TextFormatFlags.Right | TextFormatFlags.VerticalCenter);
         }
 
         protected override void Dispose(bool disposing)

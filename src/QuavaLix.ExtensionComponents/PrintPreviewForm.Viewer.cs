@@ -87,9 +87,9 @@ namespace QuavaLix.ExtensionComponents
                 return;
 
             var unitCode = (string)GetTextBoxName(ElementObj);
-            if (unitCode != null && ReportParameters != null && ReportParameters.ContainsKey(unitCode))
+            if (unitCode != null && StaticRemark != null && StaticRemark.ContainsKey(unitCode))
             {
-                var unitName = ReportParameters[unitCode];
+                var unitName = StaticRemark[unitCode];
                 if (IsBlankText(unitName))
                     return;
 
@@ -115,20 +115,20 @@ namespace QuavaLix.ExtensionComponents
             SetTextBoxDisplayText(ElementObj, text);
         }
 
-        private void ApplyPrinter()
+        private void FillRecords()
         {
             FillReportWithRecords(Report, CopyDataTable(ReportData), GetComboListIndex(PriceModeComboBox));
         }
 
-        private void OnPageSelectionChanged(object sender, EventArgs e)
+        private void OnTemplateSelectionChanged(object sender, EventArgs e)
         {
-            if (SelectedIndex == ItemGrid.CurrentRow?.Index)
+            if (SelectedIndex == TemplateGrid.CurrentRow?.Index)
             {
                 return;
             }
 
-            SelectedIndex = ItemGrid.CurrentRow?.Index ?? 0;
-            BuildReport((JObject)PageConfigs[SelectedIndex]);
+            SelectedIndex = TemplateGrid.CurrentRow?.Index ?? 0;
+            BuildReport((JObject)ReportList[SelectedIndex]);
         }
 
 
@@ -137,7 +137,7 @@ namespace QuavaLix.ExtensionComponents
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void OnZoomChanged(object sender, EventArgs e)
+        private void OnZoomButtonClick(object sender, EventArgs e)
         {
             int direction = Convert.ToInt32(((Control)sender).Tag);
             int x;
@@ -167,7 +167,7 @@ namespace QuavaLix.ExtensionComponents
             SetControlText(ScaleComboBox, string.Format(ResolveLiteral(5764), GetZoomPercent(PrintViewer)));
         }
 
-        private void UpdatePageInfo(object sender, EventArgs e)
+        private void OnPageButtonClick(object sender, EventArgs e)
         {
             if (Convert.ToInt32(((Control)sender).Tag) != 0)
             {
@@ -182,21 +182,21 @@ namespace QuavaLix.ExtensionComponents
                 string.Format(ResolveLiteral(5018), GetCurrentPageNo(PrintViewer), GetPageCount(PrintViewer)));
         }
 
-        private void OnHideToolbarClick(object sender, EventArgs e)
+        private void OnActualSizeButtonClick(object sender, EventArgs e)
         {
             RunToolbarCommand(PrintViewer, GRToolControlType.grtc1to1);
         }
 
         private void OnExportButtonClick(object sender, EventArgs e)
         {
-            PreviewContextMenu.Show(this,
-                new Point(LastPageButton.Location.X, LastPageButton.Location.Y + LastPageButton.Height));
+            ExportContextMenu.Show(this,
+                new Point(ExportButton.Location.X, ExportButton.Location.Y + ExportButton.Height));
         }
 
-        private void OnNotifyButtonClick(object sender, EventArgs e)
+        private void OnTrayMenuButtonClick(object sender, EventArgs e)
         {
             NotifyIconHelper.NotifyIconContextMenu.Show(this,
-                new Point(Width - 160, ExitButton.Location.Y + 24));
+                new Point(Width - 160, TrayMenuButton.Location.Y + 24));
         }
 
         /// <summary>
@@ -239,17 +239,17 @@ namespace QuavaLix.ExtensionComponents
                     }
                 }
 
-                context.DataRow2 = ReportData.Rows[0];
+                context.Row = ReportData.Rows[0];
                 names.ForEach(context.ApplyExportField);
                 postfix = ReportExportName;
             }
             else
             {
-                postfix = IsBlankText(ReportType) ? (string)GetReportDescription2(Report) : ReportType;
+                postfix = IsBlankText(ReportType) ? (string)GetDescription(Report) : ReportType;
 
-                if (!IsBlankText(ExportSuffix))
+                if (!IsBlankText(DocumentValue))
                 {
-                    postfix = postfix + ResolveLiteral(5776) + ExportSuffix;
+                    postfix = postfix + ResolveLiteral(5776) + DocumentValue;
                 }
             }
 

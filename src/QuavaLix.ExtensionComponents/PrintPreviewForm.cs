@@ -21,7 +21,7 @@ namespace QuavaLix.ExtensionComponents
         /// <summary>
         /// 缩放比例选项
         /// </summary>
-        private string[] ItemKeys;
+        private string[] ScaleItems;
 
         /// <summary>
         /// 列表类型
@@ -31,12 +31,12 @@ namespace QuavaLix.ExtensionComponents
         /// <summary>
         /// 权限参数
         /// </summary>
-        private string QueryCode;
+        private string PermissionCode;
 
         /// <summary>
         /// 数据值
         /// </summary>
-        private string ExportSuffix;
+        private string DocumentValue;
 
         /// <summary>
         /// url前缀
@@ -48,14 +48,14 @@ namespace QuavaLix.ExtensionComponents
         /// <summary>
         /// 后台传回的实际打印模板列表
         /// </summary>
-        private JArray PageConfigs;
+        private JArray ReportList;
 
         /// <summary>
         /// document
         /// </summary>
         private static PrintDocument PrintDocument;
 
-        private string ApiPath;
+        private string Token;
 
         /// <summary>
         /// 报表标题
@@ -100,12 +100,12 @@ namespace QuavaLix.ExtensionComponents
         /// <summary>
         /// strText
         /// </summary>
-        private byte[] TextData;
+        private byte[] FooterText;
 
         /// <summary>
         /// static Remark
         /// </summary>
-        private Dictionary<string, string> ReportParameters;
+        private Dictionary<string, string> StaticRemark;
 
         /// <summary>
         /// 当前选中行
@@ -115,17 +115,17 @@ namespace QuavaLix.ExtensionComponents
         /// <summary>
         /// 已保存的打印机名称
         /// </summary>
-        private string ComboSelection;
+        private string SavedPrinterName;
 
         /// <summary>
         /// 横向打印偏移
         /// </summary>
-        private string HeaderText;
+        private string OffsetX;
 
         /// <summary>
         /// 纵向打印偏移
         /// </summary>
-        private string BottomMargin;
+        private string OffsetY;
 
         /// <summary>
         /// 打印socket
@@ -145,7 +145,7 @@ namespace QuavaLix.ExtensionComponents
         /// <summary>
         /// 预览区域右键菜单
         /// </summary>
-        private ContextMenu PreviewContextMenu;
+        private ContextMenu ExportContextMenu;
 
         /// <summary>
         /// Gregn6Lib.GridppReport
@@ -154,29 +154,29 @@ namespace QuavaLix.ExtensionComponents
 
         private IContainer Components;
         private GroupBox OptionsGroup;
+        private Label OffsetYLabel;
+        private Label OffsetXLabel;
         private Label PrinterLabel;
-        private Label TopMarginLabel;
-        private Label BottomMarginLabel;
-        private TextBox HeaderTextBox;
-        private TextBox BottomMarginBox;
-        private AxPushButton ExportPdfButton;
-        private AxPushButton PrintSetupButton;
-        private AxPushButton PreviousPageButton;
+        private TextBox OffsetXTextBox;
+        private TextBox OffsetYTextBox;
+        private AxPushButton PrintButton;
+        private AxPushButton ZoomInButton;
+        private AxPushButton ZoomOutButton;
         private AxComboBox ScaleComboBox;
-        private AxPushButton NextPageButton;
+        private AxPushButton PreviousPageButton;
         private AxFlatEdit PageInfoEdit;
-        private AxPushButton ZoomButton;
-        private AxPushButton CloseButton;
-        private AxPushButton FirstPageButton;
-        private AxPushButton LastPageButton;
+        private AxPushButton NextPageButton;
+        private AxPushButton PrintSettingsButton;
+        private AxPushButton ActualSizeButton;
+        private AxPushButton ExportButton;
         private AxComboBox PrinterComboBox;
         private AxPushButton SaveButton;
         private AxPushButton RefreshButton;
         private Axgregn6Lib.AxGRPrintViewer PrintViewer;
-        private Label StatusLabel;
+        private Label SeparatorLabel;
         private AxXtremeCommandBars.AxImageManager ImageManager;
-        private AxPushButton ExitButton;
-        private DataGridView ItemGrid;
+        private AxPushButton TrayMenuButton;
+        private DataGridView TemplateGrid;
         private DataGridViewTextBoxColumn NameColumn;
         private AxComboBox PriceModeComboBox;
 
@@ -203,23 +203,23 @@ namespace QuavaLix.ExtensionComponents
         {
             this.ReportTitle = (string)ResolveLiteral(972);
 
-            this.ItemKeys = new string[] { (string)ResolveLiteral(4444), (string)ResolveLiteral(4454), (string)ResolveLiteral(4464), (string)ResolveLiteral(4474), (string)ResolveLiteral(4486), (string)ResolveLiteral(4498), (string)ResolveLiteral(4510), (string)ResolveLiteral(4534), (string)ResolveLiteral(4560) };
+            this.ScaleItems = new string[] { (string)ResolveLiteral(4444), (string)ResolveLiteral(4454), (string)ResolveLiteral(4464), (string)ResolveLiteral(4474), (string)ResolveLiteral(4486), (string)ResolveLiteral(4498), (string)ResolveLiteral(4510), (string)ResolveLiteral(4534), (string)ResolveLiteral(4560) };
 
             this.ListName = listName;
-            this.QueryCode = qxcs;
-            this.ExportSuffix = value;
+            this.PermissionCode = qxcs;
+            this.DocumentValue = value;
             this.ApiBaseUrl = urlPrefix;
-            this.ApiPath = token;
+            this.Token = token;
             this.ReportData = dt;
-            this.PageConfigs = reportList;
+            this.ReportList = reportList;
             this.QueryParams = queryDate;
             this.UserInfo = userInfo;
             this.IsPrint = isPrint;
             this.CompanyInfo = companyInfo;
             this.LogoImage = imageLogo;
             this.PriceInfo = priceInfo;
-            this.TextData = strText;
-            this.ReportParameters = staticRemark;
+            this.FooterText = strText;
+            this.StaticRemark = staticRemark;
             this.Socket = socket;
 
             InitializeComponent();
@@ -242,8 +242,8 @@ namespace QuavaLix.ExtensionComponents
         /// </summary>
         private void BuildContextMenus()
         {
-            MenuItem reloadItem = new MenuItem((string)ResolveLiteral(4630), new EventHandler(LoadRecordsFromServer));
-            MenuItem settingItem = new MenuItem((string)ResolveLiteral(4648), new EventHandler(DeleteRecordOnServer));
+            MenuItem reloadItem = new MenuItem((string)ResolveLiteral(4630), new EventHandler(RefreshTemplate));
+            MenuItem settingItem = new MenuItem((string)ResolveLiteral(4648), new EventHandler(DeleteTemplate));
 
             // 查看客户端设置
             if (this.UserInfo == null)
@@ -272,7 +272,7 @@ namespace QuavaLix.ExtensionComponents
             MenuItem thirdExportItem = new MenuItem((string)ResolveLiteral(4720), new EventHandler(OnExportClick));
             SetMenuTag(thirdExportItem, 2);
 
-            this.PreviewContextMenu = new ContextMenu(new MenuItem[] { firstExportItem, secondExportItem, thirdExportItem });
+            this.ExportContextMenu = new ContextMenu(new MenuItem[] { firstExportItem, secondExportItem, thirdExportItem });
         }
 
         /// <summary>
@@ -303,37 +303,37 @@ namespace QuavaLix.ExtensionComponents
 
                 foreach (Control setBorderControl in this.Controls)
                 {
-                    if (setBorderControl != this.CloseButton && setBorderControl is Button)
+                    if (setBorderControl != this.PrintSettingsButton && setBorderControl is Button)
                     {
                         AddMouseDownHandler(setBorderControl, new MouseEventHandler(GRPrintPreview_MouseDown));
                     }
                 }
 
-                if (this.PageConfigs != null && GetJsonCount(this.PageConfigs) > 0)
+                if (this.ReportList != null && GetJsonCount(this.ReportList) > 0)
                 {
-                    this.ComboSelection = (string)LoadConfigFileInfo(GetReportDescription2(this.Report), ResolveLiteral(4732), 200, GetPrinterName(GetDocumentPrinterSettings(PrintDocument)), null, ResolveLiteral(4758));
+                    this.SavedPrinterName = (string)LoadConfigFileInfo(GetDescription(this.Report), ResolveLiteral(4732), 200, GetPrinterName(GetDocumentPrinterSettings(PrintDocument)), null, ResolveLiteral(4758));
 
-                    this.HeaderText = (string)LoadConfigFileInfo(GetReportDescription2(this.Report), ResolveLiteral(4796), 200, "", null, ResolveLiteral(4758));
-                    SetControlText(this.HeaderTextBox, this.HeaderText);
+                    this.OffsetX = (string)LoadConfigFileInfo(GetDescription(this.Report), ResolveLiteral(4796), 200, "", null, ResolveLiteral(4758));
+                    SetControlText(this.OffsetXTextBox, this.OffsetX);
 
-                    this.BottomMargin = (string)LoadConfigFileInfo(GetReportDescription2(this.Report), ResolveLiteral(4820), 200, "", null, ResolveLiteral(4758));
-                    SetControlText(this.BottomMarginBox, this.BottomMargin);
+                    this.OffsetY = (string)LoadConfigFileInfo(GetDescription(this.Report), ResolveLiteral(4820), 200, "", null, ResolveLiteral(4758));
+                    SetControlText(this.OffsetYTextBox, this.OffsetY);
 
-                    if (printNameData.Contains(this.ComboSelection))
+                    if (printNameData.Contains(this.SavedPrinterName))
                     {
-                        SetPrinterName(GetDocumentPrinterSettings(PrintDocument), this.ComboSelection);
+                        SetPrinterName(GetDocumentPrinterSettings(PrintDocument), this.SavedPrinterName);
 
                         SetOriginAtMargins(PrintDocument, true);
 
-                        SetGrPrinterName(GetReportPrinter(this.Report), this.ComboSelection);
+                        SetGrPrinterName(GetReportPrinter(this.Report), this.SavedPrinterName);
 
-                        SetControlText(this.PrinterComboBox, this.ComboSelection);
+                        SetControlText(this.PrinterComboBox, this.SavedPrinterName);
 
-                        if (int.TryParse(this.HeaderText, out int offsetX))
+                        if (int.TryParse(this.OffsetX, out int offsetX))
                         {
                             SetPrintOffsetX(GetReportPrinter(this.Report), offsetX);
                         }
-                        if (int.TryParse(this.BottomMargin, out int offsetY))
+                        if (int.TryParse(this.OffsetY, out int offsetY))
                         {
                             SetPrintOffsetY(GetReportPrinter(this.Report), offsetY);
                         }
@@ -348,7 +348,7 @@ namespace QuavaLix.ExtensionComponents
         /// </summary>
         private void LoadCompanyInfo()
         {
-            var data = ((JToken)PostHttpRequest(ConcatStrings(this.ApiBaseUrl, ResolveLiteral(4846)), this.ApiPath, string.Empty, 100000)).ToObject<WebMsg>();
+            var data = ((JToken)PostHttpRequest(ConcatStrings(this.ApiBaseUrl, ResolveLiteral(4846)), this.Token, string.Empty, 100000)).ToObject<WebMsg>();
 
             if (GetMessageCode(data) != 200)
             {
@@ -377,7 +377,7 @@ namespace QuavaLix.ExtensionComponents
 
             if (this.IsPrint)
             {
-                BuildReport((JObject)GetJsonArrayItem(this.PageConfigs, 0));
+                BuildReport((JObject)GetJsonArrayItem(this.ReportList, 0));
                 this.LoadPrinters();
                 PrintReport(this.Report, false);
                 CloseForm(this);
@@ -398,7 +398,7 @@ namespace QuavaLix.ExtensionComponents
             StopViewer(this.PrintViewer);
             this.Report = new gregn6Lib.GridppReportClass();
             LoadReportFromData(this.Report, GetEncodedBytes(GetUtf8Encoding(), ((JToken)GetTokenItem(template, ResolveLiteral(5934))).ToObject<string>()));
-            AddFetchRecordHandler(this.Report, new gregn6Lib._IGridppReportEvents_FetchRecordEventHandler(ApplyPrinter));
+            AddFetchRecordHandler(this.Report, new gregn6Lib._IGridppReportEvents_FetchRecordEventHandler(FillRecords));
             AddFieldGetDisplayTextHandler(this.Report, new gregn6Lib._IGridppReportEvents_FieldGetDisplayTextEventHandler(FillField));
             AddTextBoxGetDisplayTextHandler(this.Report, new gregn6Lib._IGridppReportEvents_TextBoxGetDisplayTextEventHandler(FillTextBox));
             AddPrintEndHandler(this.Report, new gregn6Lib._IGridppReportEvents_PrintEndEventHandler(SendCloseSignalIfValid));
@@ -423,9 +423,9 @@ namespace QuavaLix.ExtensionComponents
 
             // 页脚文字
             object footer = GetReportParameter(this.Report, ResolveLiteral(7816));
-            if (this.TextData != null && footer != null)
+            if (this.FooterText != null && footer != null)
             {
-                SetParameterAsString(footer, ((System.Text.Encoding)GetUtf8Encoding()).GetString(this.TextData));
+                SetParameterAsString(footer, ((System.Text.Encoding)GetUtf8Encoding()).GetString(this.FooterText));
             }
 
             // 企业logo
@@ -453,7 +453,7 @@ namespace QuavaLix.ExtensionComponents
         /// <summary>
         /// 打印
         /// </summary>
-        private void OnExportPdfButtonClick(object sender, EventArgs e)
+        private void OnPrintButtonClick(object sender, EventArgs e)
         {
             PrintReport(this.Report, true);
         }
@@ -468,7 +468,7 @@ namespace QuavaLix.ExtensionComponents
             SetShowRuler(this.PrintViewer, false);
 
             // 缩放比例
-            string[] scaleItems = this.ItemKeys;
+            string[] scaleItems = this.ScaleItems;
             for (int i = 0; i < scaleItems.Length; i++)
             {
                 AddComboItem(this.ScaleComboBox, scaleItems[i]);
@@ -485,31 +485,31 @@ namespace QuavaLix.ExtensionComponents
             SetWindowState(this, FormWindowState.Maximized);
 
             SetComboListIndex(this.ScaleComboBox, 3);
-            this.RunZoomSequence(null, null);
+            this.ApplyScale(null, null);
 
-            AddKeyPressHandler(this.HeaderTextBox, new KeyPressEventHandler(TxtNum_KeyPress));
-            AddKeyPressHandler(this.BottomMarginBox, new KeyPressEventHandler(TxtNum_KeyPress));
+            AddKeyPressHandler(this.OffsetXTextBox, new KeyPressEventHandler(TxtNum_KeyPress));
+            AddKeyPressHandler(this.OffsetYTextBox, new KeyPressEventHandler(TxtNum_KeyPress));
 
-            if (this.PageConfigs == null || GetJsonCount(this.PageConfigs) == 0)
+            if (this.ReportList == null || GetJsonCount(this.ReportList) == 0)
             {
                 return;
             }
 
-            List<ValueBox<string>> comboNameDataArray = this.PageConfigs.Select<JToken, ValueBox<string>>(JsonStringReaders.Instance.ReadStringField).ToList();
+            List<ValueBox<string>> comboNameDataArray = this.ReportList.Select<JToken, ValueBox<string>>(JsonStringReaders.Instance.ReadStringField).ToList();
 
-            SetDataSource(this.ItemGrid, comboNameDataArray);
+            SetDataSource(this.TemplateGrid, comboNameDataArray);
 
-            JToken firstReportTemplate = Enumerable.First(this.PageConfigs);
+            JToken firstReportTemplate = Enumerable.First(this.ReportList);
 
-            object currentRow = GetCurrentRow(this.ItemGrid);
+            object currentRow = GetCurrentRow(this.TemplateGrid);
             this.SelectedIndex = currentRow == null ? 0 : GetBandIndex(currentRow);
 
             SetControlText(this, ((JToken)GetTokenItem(firstReportTemplate, ResolveLiteral(5000))).ToObject<string>());
 
             BuildReport((JObject)firstReportTemplate);
 
-            AddSelectionChangedHandler(this.ItemGrid, new EventHandler(OnPageSelectionChanged));
-            AddMouseUpHandler(this.ItemGrid, new MouseEventHandler(this.OnItemsGridMouseDown));
+            AddSelectionChangedHandler(this.TemplateGrid, new EventHandler(OnTemplateSelectionChanged));
+            AddMouseUpHandler(this.TemplateGrid, new MouseEventHandler(this.OnTemplateGridMouseUp));
 
             SetControlText(this.PageInfoEdit, FormatString(ResolveLiteral(5018), GetCurrentPageNo(this.PrintViewer), GetPageCount(this.PrintViewer)));
         }
@@ -519,17 +519,17 @@ namespace QuavaLix.ExtensionComponents
         /// </summary>
         /// <param name="sender">From控件</param>
         /// <param name="e">事件参数</param>
-        private void OnItemsGridMouseDown(object sender, MouseEventArgs e)
+        private void OnTemplateGridMouseUp(object sender, MouseEventArgs e)
         {
             if (GetMouseButton(e) == MouseButtons.Right)
             {
-                if (GetHitTestType(HitTestCell(this.ItemGrid, GetMouseX(e), GetMouseY(e))) == DataGridViewHitTestType.Cell)
+                if (GetHitTestType(HitTestCell(this.TemplateGrid, GetMouseX(e), GetMouseY(e))) == DataGridViewHitTestType.Cell)
                 {
                     ContextMenu menu = this.GridContextMenu;
 
                     if (menu != null)
                     {
-                        ShowContextMenu(menu, this.ItemGrid, GetMouseLocation(e));
+                        ShowContextMenu(menu, this.TemplateGrid, GetMouseLocation(e));
                     }
                 }
             }
@@ -540,7 +540,7 @@ namespace QuavaLix.ExtensionComponents
         /// </summary>
         /// <param name="sender">Sender</param>
         /// <param name="e">e</param>
-        private void RunZoomSequence(object sender, EventArgs e)
+        private void ApplyScale(object sender, EventArgs e)
         {
             switch (GetComboListIndex(this.ScaleComboBox))
             {

@@ -35,7 +35,7 @@ namespace QuavaLix.PrintClient.Tests
         private PrintPreviewForm OpenPreview(JObject message, out List<string> answers)
         {
             var form = program.SendForNewForm<PrintPreviewForm>("printPreviewForm", message, out answers);
-            WaitFor(() => program.Ui(() => form.Visible && Get<DataGridView>(form, "ItemGrid").RowCount > 0));
+            WaitFor(() => program.Ui(() => form.Visible && Get<DataGridView>(form, "TemplateGrid").RowCount > 0));
             return form;
         }
 
@@ -65,14 +65,14 @@ namespace QuavaLix.PrintClient.Tests
 
         private string[] TemplateNames(PrintPreviewForm form)
         {
-            return program.Ui(() => Get<DataGridView>(form, "ItemGrid").Rows.Cast<DataGridViewRow>().Select(row => (string)row.Cells[0].Value).ToArray());
+            return program.Ui(() => Get<DataGridView>(form, "TemplateGrid").Rows.Cast<DataGridViewRow>().Select(row => (string)row.Cells[0].Value).ToArray());
         }
 
         private void SelectTemplate(PrintPreviewForm form, int index)
         {
             program.Ui(() =>
             {
-                var grid = Get<DataGridView>(form, "ItemGrid");
+                var grid = Get<DataGridView>(form, "TemplateGrid");
                 grid.CurrentCell = grid.Rows[index].Cells[0];
             });
         }
@@ -119,23 +119,23 @@ namespace QuavaLix.PrintClient.Tests
             var viewer = Get<AxGRPrintViewer>(form, "PrintViewer");
             Func<int> zoom = () => program.Ui(() => viewer.ZoomPercent);
 
-            Click(form, "PrintSetupButton");
+            Click(form, "ZoomInButton");
             Assert.Equal(150, zoom());
             Assert.Equal("150%", program.Ui(() => Get<AxComboBox>(form, "ScaleComboBox").Text));
-            Click(form, "PreviousPageButton");
-            Click(form, "PreviousPageButton");
+            Click(form, "ZoomOutButton");
+            Click(form, "ZoomOutButton");
             Assert.Equal(90, zoom());
             Pick(form, "ScaleComboBox", 0);
             Assert.Equal(25, zoom());
             Pick(form, "ScaleComboBox", 6);
             Assert.Equal(program.Ui(() => viewer.ClientSize.Width) * 100 / AxGRPrintViewer.PageWidth, zoom());
-            Click(form, "FirstPageButton");
+            Click(form, "ActualSizeButton");
             Assert.Equal(100, zoom());
 
-            Click(form, "ZoomButton");
+            Click(form, "NextPageButton");
             Assert.Equal("2/2", PageInfo(form));
             Assert.Contains("SO-001 | Steel bolt M8 | 100 | 0.25 | 25.00", PageLines(form));
-            Click(form, "NextPageButton");
+            Click(form, "PreviousPageButton");
             Assert.Equal("1/2", PageInfo(form));
         }
 
@@ -147,7 +147,7 @@ namespace QuavaLix.PrintClient.Tests
             int printed = program.LoggedCount("\"value\":\"SO-001\"} -> {\"code\":200");
             var before = Directory.GetFiles(program.PrintFolder);
 
-            Click(form, "ExportPdfButton");
+            Click(form, "PrintButton");
 
             WaitFor(() => { lock (answers) return answers.Contains("{\"flag\":true}"); });
             Assert.Equal(printed + 1, program.LoggedCount("\"value\":\"SO-001\"} -> {\"code\":200"));
@@ -161,7 +161,7 @@ namespace QuavaLix.PrintClient.Tests
         public void Export_menu_names_the_file_from_the_placeholders_else_from_the_type_or_description_and_the_value()
         {
             var form = OpenPreview(Sample("preview"));
-            var menu = Get<ContextMenu>(form, "PreviewContextMenu");
+            var menu = Get<ContextMenu>(form, "ExportContextMenu");
             var files = new[] { "SO-001-Blue widget.xls", "SalesOrder_SO-001.pdf", "Invoice_SO-001.png" };
             try
             {
@@ -189,18 +189,18 @@ namespace QuavaLix.PrintClient.Tests
             var panel = Get<GroupBox>(form, "OptionsGroup");
             Func<bool> panelShown = () => program.Ui(() => panel.Visible);
 
-            Click(form, "CloseButton");
+            Click(form, "PrintSettingsButton");
             Assert.True(panelShown());
             Assert.Equal(new[] { true, false }, program.Ui(() => "a7".Select(key =>
             {
                 var press = new KeyPressEventArgs(key);
-                Call(Get<TextBox>(form, "HeaderTextBox"), "OnKeyPress", press);
+                Call(Get<TextBox>(form, "OffsetXTextBox"), "OnKeyPress", press);
                 return press.Handled;
             }).ToArray()));
             program.Ui(() =>
             {
-                Get<TextBox>(form, "HeaderTextBox").Text = "7";
-                Get<TextBox>(form, "BottomMarginBox").Text = "3";
+                Get<TextBox>(form, "OffsetXTextBox").Text = "7";
+                Get<TextBox>(form, "OffsetYTextBox").Text = "3";
             });
             Pick(form, "PrinterComboBox", program.Ui(() => Get<AxComboBox>(form, "PrinterComboBox").Items.IndexOf("QuavaLix-Printer")));
             Click(form, "SaveButton");
@@ -211,17 +211,17 @@ namespace QuavaLix.PrintClient.Tests
             Assert.Equal(new[] { "[SalesOrder]", "PrinterName=QuavaLix-Printer", "OffsetX=7", "OffsetY=3" }, ini);
 
             // Another button hides the panel; its Refresh button drops what was typed.
-            Click(form, "CloseButton");
-            program.Ui(() => Call(Get<AxPushButton>(form, "ZoomButton"), "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, 1, 1, 0)));
+            Click(form, "PrintSettingsButton");
+            program.Ui(() => Call(Get<AxPushButton>(form, "NextPageButton"), "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, 1, 1, 0)));
             Assert.False(panelShown());
-            Click(form, "CloseButton");
-            program.Ui(() => Get<TextBox>(form, "HeaderTextBox").Text = "99");
+            Click(form, "PrintSettingsButton");
+            program.Ui(() => Get<TextBox>(form, "OffsetXTextBox").Text = "99");
             Click(form, "RefreshButton");
             Assert.False(panelShown());
-            Assert.Equal("7", program.Ui(() => Get<TextBox>(form, "HeaderTextBox").Text));
+            Assert.Equal("7", program.Ui(() => Get<TextBox>(form, "OffsetXTextBox").Text));
 
             var next = OpenPreview(Sample("preview"));
-            Assert.Equal(new[] { "QuavaLix-Printer", "7", "3" }, program.Ui(() => new[] { Get<AxComboBox>(next, "PrinterComboBox").Text, Get<TextBox>(next, "HeaderTextBox").Text, Get<TextBox>(next, "BottomMarginBox").Text }));
+            Assert.Equal(new[] { "QuavaLix-Printer", "7", "3" }, program.Ui(() => new[] { Get<AxComboBox>(next, "PrinterComboBox").Text, Get<TextBox>(next, "OffsetXTextBox").Text, Get<TextBox>(next, "OffsetYTextBox").Text }));
             Assert.Equal(7, program.Ui(() => Get<gregn6Lib.GridppReport>(next, "Report").Printer.PrintOffsetX));
         }
 
@@ -258,11 +258,11 @@ namespace QuavaLix.PrintClient.Tests
             Assert.Contains("{\"id\":1,\"name\":\"Sales order\"", program.ServerLog.Last(line => line.Contains("refreshTemplate")));
             Assert.Contains("QuavaLix Trading Co., Ltd. 2026-12-01", PageLines(form));
 
-            var apiPath = typeof(PrintPreviewForm).GetField("ApiPath", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
-            var token = apiPath.GetValue(form);
-            apiPath.SetValue(form, "expired");
+            var tokenField = typeof(PrintPreviewForm).GetField("Token", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+            var token = tokenField.GetValue(form);
+            tokenField.SetValue(form, "expired");
             Assert.Equal("Invalid token, please sign in again", program.AnswerMessageBox(DialogResult.OK, () => menu.MenuItems[0].PerformClick()));
-            apiPath.SetValue(form, token);
+            tokenField.SetValue(form, token);
 
             Assert.True(menu.MenuItems[1].Visible);
             SelectTemplate(form, 1);
