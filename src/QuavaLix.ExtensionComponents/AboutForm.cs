@@ -107,9 +107,9 @@ namespace QuavaLix.ExtensionComponents
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static object GetLocalizedString(int P_0)
+		internal static object GetLocalizedString(int id)
 		{
-			return ResourceLookup.StringResources.GetString(P_0);
+			return ResourceLookup.StringResources.GetString(id);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -119,45 +119,45 @@ namespace QuavaLix.ExtensionComponents
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static object GetAssemblyName(object P_0)
+		internal static object GetAssemblyName(object assembly)
 		{
-			return ((Assembly)P_0).GetName();
+			return ((Assembly)assembly).GetName();
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static object GetAssemblyVersion(object P_0)
+		internal static object GetAssemblyVersion(object assemblyName)
 		{
-			return ((AssemblyName)P_0).Version;
+			return ((AssemblyName)assemblyName).Version;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static void SetControlText(object P_0, object P_1)
+		internal static void SetControlText(object control, object value)
 		{
-			((System.Windows.Forms.Control)P_0).Text = (string)P_1;
+			((System.Windows.Forms.Control)control).Text = (string)value;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static void CloseForm(object P_0)
+		internal static void CloseForm(object form)
 		{
-			((System.Windows.Forms.Form)P_0).Close();
+			((System.Windows.Forms.Form)form).Close();
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static void DisposeObject(object P_0)
+		internal static void DisposeObject(object disposable)
 		{
-			((IDisposable)P_0).Dispose();
+			((IDisposable)disposable).Dispose();
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static void BeginInitialize(object P_0)
+		internal static void BeginInitialize(object component)
 		{
-			((System.ComponentModel.ISupportInitialize)P_0).BeginInit();
+			((System.ComponentModel.ISupportInitialize)component).BeginInit();
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static void SuspendControlLayout(object P_0)
+		internal static void SuspendControlLayout(object control)
 		{
-			((System.Windows.Forms.Control)P_0).SuspendLayout();
+			((System.Windows.Forms.Control)control).SuspendLayout();
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -167,207 +167,207 @@ namespace QuavaLix.ExtensionComponents
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static void SetErrorImage(object P_0, object P_1)
+		internal static void SetErrorImage(object pictureBox, object value)
 		{
-			((System.Windows.Forms.PictureBox)P_0).ErrorImage = (System.Drawing.Image)P_1;
+			((System.Windows.Forms.PictureBox)pictureBox).ErrorImage = (System.Drawing.Image)value;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static void SetImage(object P_0, object P_1)
+		internal static void SetImage(object pictureBox, object value)
 		{
-			((System.Windows.Forms.PictureBox)P_0).Image = (System.Drawing.Image)P_1;
+			((System.Windows.Forms.PictureBox)pictureBox).Image = (System.Drawing.Image)value;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static void SetInitialImage(object P_0, object P_1)
+		internal static void SetInitialImage(object pictureBox, object value)
 		{
-			((System.Windows.Forms.PictureBox)P_0).InitialImage = (System.Drawing.Image)P_1;
+			((System.Windows.Forms.PictureBox)pictureBox).InitialImage = (System.Drawing.Image)value;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static void SetLocation(object P_0, System.Drawing.Point P_1)
+		internal static void SetLocation(object control, System.Drawing.Point value)
 		{
-			((System.Windows.Forms.Control)P_0).Location = P_1;
+			((System.Windows.Forms.Control)control).Location = value;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static void SetMargin(object P_0, System.Windows.Forms.Padding P_1)
+		internal static void SetMargin(object control, System.Windows.Forms.Padding value)
 		{
-			((System.Windows.Forms.Control)P_0).Margin = P_1;
+			((System.Windows.Forms.Control)control).Margin = value;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static void SetControlName(object P_0, object P_1)
+		internal static void SetControlName(object control, object value)
 		{
-			((System.Windows.Forms.Control)P_0).Name = (string)P_1;
+			((System.Windows.Forms.Control)control).Name = (string)value;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static void SetSize(object P_0, System.Drawing.Size P_1)
+		internal static void SetSize(object control, System.Drawing.Size value)
 		{
-			((System.Windows.Forms.Control)P_0).Size = P_1;
+			((System.Windows.Forms.Control)control).Size = value;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static void SetSizeMode(object P_0, System.Windows.Forms.PictureBoxSizeMode P_1)
+		internal static void SetSizeMode(object pictureBox, System.Windows.Forms.PictureBoxSizeMode value)
 		{
-			((System.Windows.Forms.PictureBox)P_0).SizeMode = P_1;
+			((System.Windows.Forms.PictureBox)pictureBox).SizeMode = value;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static void SetPictureTabIndex(object P_0, int P_1)
+		internal static void SetPictureTabIndex(object pictureBox, int value)
 		{
-			((System.Windows.Forms.PictureBox)P_0).TabIndex = P_1;
+			((System.Windows.Forms.PictureBox)pictureBox).TabIndex = value;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static void SetTabStop(object P_0, bool P_1)
+		internal static void SetTabStop(object pictureBox, bool value)
 		{
-			((System.Windows.Forms.PictureBox)P_0).TabStop = P_1;
+			((System.Windows.Forms.PictureBox)pictureBox).TabStop = value;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static void SetAutoSize(object P_0, bool P_1)
+		internal static void SetAutoSize(object control, bool value)
 		{
-			((System.Windows.Forms.Control)P_0).AutoSize = P_1;
+			((System.Windows.Forms.Control)control).AutoSize = value;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static void SetFont(object P_0, object P_1)
+		internal static void SetFont(object control, object value)
 		{
-			((System.Windows.Forms.Control)P_0).Font = (System.Drawing.Font)P_1;
+			((System.Windows.Forms.Control)control).Font = (System.Drawing.Font)value;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static void SetControlTabIndex(object P_0, int P_1)
+		internal static void SetControlTabIndex(object control, int value)
 		{
-			((System.Windows.Forms.Control)P_0).TabIndex = P_1;
+			((System.Windows.Forms.Control)control).TabIndex = value;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static void SetUseVisualStyleBackColor(object P_0, bool P_1)
+		internal static void SetUseVisualStyleBackColor(object button, bool value)
 		{
-			((System.Windows.Forms.ButtonBase)P_0).UseVisualStyleBackColor = P_1;
+			((System.Windows.Forms.ButtonBase)button).UseVisualStyleBackColor = value;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static void AddClickHandler(object P_0, object P_1)
+		internal static void AddClickHandler(object control, object handler)
 		{
-			((System.Windows.Forms.Control)P_0).Click += (EventHandler)P_1;
+			((System.Windows.Forms.Control)control).Click += (EventHandler)handler;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static void SetAcceptButton(object P_0, object P_1)
+		internal static void SetAcceptButton(object form, object value)
 		{
-			((System.Windows.Forms.Form)P_0).AcceptButton = (System.Windows.Forms.IButtonControl)P_1;
+			((System.Windows.Forms.Form)form).AcceptButton = (System.Windows.Forms.IButtonControl)value;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static void SetAutoScaleDimensions(object P_0, System.Drawing.SizeF P_1)
+		internal static void SetAutoScaleDimensions(object control, System.Drawing.SizeF value)
 		{
-			((System.Windows.Forms.ContainerControl)P_0).AutoScaleDimensions = P_1;
+			((System.Windows.Forms.ContainerControl)control).AutoScaleDimensions = value;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static void SetAutoScaleMode(object P_0, System.Windows.Forms.AutoScaleMode P_1)
+		internal static void SetAutoScaleMode(object control, System.Windows.Forms.AutoScaleMode value)
 		{
-			((System.Windows.Forms.ContainerControl)P_0).AutoScaleMode = P_1;
+			((System.Windows.Forms.ContainerControl)control).AutoScaleMode = value;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static void SetClientSize(object P_0, System.Drawing.Size P_1)
+		internal static void SetClientSize(object form, System.Drawing.Size value)
 		{
-			((System.Windows.Forms.Form)P_0).ClientSize = P_1;
+			((System.Windows.Forms.Form)form).ClientSize = value;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static object GetControls(object P_0)
+		internal static object GetControls(object control)
 		{
-			return ((System.Windows.Forms.Control)P_0).Controls;
+			return ((System.Windows.Forms.Control)control).Controls;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static void AddControl(object P_0, object P_1)
+		internal static void AddControl(object controls, object control)
 		{
-			((System.Windows.Forms.Control.ControlCollection)P_0).Add((System.Windows.Forms.Control)P_1);
+			((System.Windows.Forms.Control.ControlCollection)controls).Add((System.Windows.Forms.Control)control);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static void SetFormBorderStyle(object P_0, System.Windows.Forms.FormBorderStyle P_1)
+		internal static void SetFormBorderStyle(object form, System.Windows.Forms.FormBorderStyle value)
 		{
-			((System.Windows.Forms.Form)P_0).FormBorderStyle = P_1;
+			((System.Windows.Forms.Form)form).FormBorderStyle = value;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static object GetResourceObject(object P_0, object P_1)
+		internal static object GetResourceObject(object resources, object name)
 		{
-			return ((System.Resources.ResourceManager)P_0).GetObject((string)P_1);
+			return ((System.Resources.ResourceManager)resources).GetObject((string)name);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static void SetIcon(object P_0, object P_1)
+		internal static void SetIcon(object form, object value)
 		{
-			((System.Windows.Forms.Form)P_0).Icon = (System.Drawing.Icon)P_1;
+			((System.Windows.Forms.Form)form).Icon = (System.Drawing.Icon)value;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static void SetFormMargin(object P_0, System.Windows.Forms.Padding P_1)
+		internal static void SetFormMargin(object form, System.Windows.Forms.Padding value)
 		{
-			((System.Windows.Forms.Form)P_0).Margin = P_1;
+			((System.Windows.Forms.Form)form).Margin = value;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static void SetMaximizeBox(object P_0, bool P_1)
+		internal static void SetMaximizeBox(object form, bool value)
 		{
-			((System.Windows.Forms.Form)P_0).MaximizeBox = P_1;
+			((System.Windows.Forms.Form)form).MaximizeBox = value;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static void SetMinimizeBox(object P_0, bool P_1)
+		internal static void SetMinimizeBox(object form, bool value)
 		{
-			((System.Windows.Forms.Form)P_0).MinimizeBox = P_1;
+			((System.Windows.Forms.Form)form).MinimizeBox = value;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static void SetFormName(object P_0, object P_1)
+		internal static void SetFormName(object control, object value)
 		{
-			((System.Windows.Forms.Control)P_0).Name = (string)P_1;
+			((System.Windows.Forms.Control)control).Name = (string)value;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static void SetShowIcon(object P_0, bool P_1)
+		internal static void SetShowIcon(object form, bool value)
 		{
-			((System.Windows.Forms.Form)P_0).ShowIcon = P_1;
+			((System.Windows.Forms.Form)form).ShowIcon = value;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static void SetShowInTaskbar(object P_0, bool P_1)
+		internal static void SetShowInTaskbar(object form, bool value)
 		{
-			((System.Windows.Forms.Form)P_0).ShowInTaskbar = P_1;
+			((System.Windows.Forms.Form)form).ShowInTaskbar = value;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static void SetStartPosition(object P_0, System.Windows.Forms.FormStartPosition P_1)
+		internal static void SetStartPosition(object form, System.Windows.Forms.FormStartPosition value)
 		{
-			((System.Windows.Forms.Form)P_0).StartPosition = P_1;
+			((System.Windows.Forms.Form)form).StartPosition = value;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static void EndInitialize(object P_0)
+		internal static void EndInitialize(object component)
 		{
-			((System.ComponentModel.ISupportInitialize)P_0).EndInit();
+			((System.ComponentModel.ISupportInitialize)component).EndInit();
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static void ResumeControlLayout(object P_0, bool P_1)
+		internal static void ResumeControlLayout(object control, bool value)
 		{
-			((System.Windows.Forms.Control)P_0).ResumeLayout(P_1);
+			((System.Windows.Forms.Control)control).ResumeLayout(value);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static void PerformControlLayout(object P_0)
+		internal static void PerformControlLayout(object control)
 		{
-			((System.Windows.Forms.Control)P_0).PerformLayout();
+			((System.Windows.Forms.Control)control).PerformLayout();
 		}
 	}
 }

@@ -60,8 +60,8 @@ namespace QuavaLix.ExtensionComponents
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             internal void ApplyExportField(string item)
             {
-                string e = (string) GetRowString(Row, TrimString(item));
-                Owner.ReportExportName = (string) ReplaceText(Owner.ReportExportName, ConcatStrings(GetLookupString(7798), item, GetLookupString(7804)), e);
+                string value = (string) GetRowString(Row, TrimString(item));
+                Owner.ReportExportName = (string) ReplaceText(Owner.ReportExportName, ConcatStrings(GetLookupString(7798), item, GetLookupString(7804)), value);
             }
 
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -71,52 +71,52 @@ namespace QuavaLix.ExtensionComponents
             }
 
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            internal static object TrimString(object e)
+            internal static object TrimString(object text)
             {
-                return ((string) e).Trim();
+                return ((string) text).Trim();
             }
 
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            internal static object GetRowString(object e, object o)
+            internal static object GetRowString(object row, object column)
             {
-                return FormDesign.DataRowConvert.GetString((System.Data.DataRow) e, (string) o);
+                return FormDesign.DataRowConvert.GetString((System.Data.DataRow) row, (string) column);
             }
 
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            internal static object GetLookupString(int e)
+            internal static object GetLookupString(int id)
             {
-                return ResourceLookup.StringResources.GetString(e);
+                return ResourceLookup.StringResources.GetString(id);
             }
 
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            internal static object ConcatStrings(object e, object o, object s)
+            internal static object ConcatStrings(object first, object second, object third)
             {
-                return string.Concat((string) e, (string) o, (string) s);
+                return string.Concat((string) first, (string) second, (string) third);
             }
 
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            internal static object ReplaceText(object e, object o, object s)
+            internal static object ReplaceText(object text, object oldValue, object newValue)
             {
-                return ((string) e).Replace((string) o, (string) s);
+                return ((string) text).Replace((string) oldValue, (string) newValue);
             }
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static void BindClickHandler(object e, object o)
+        internal static void BindClickHandler(object button, object handler)
         {
-            ((AxXtremeSuiteControls.AxPushButton) e).ClickEvent += (System.EventHandler) o;
+            ((AxXtremeSuiteControls.AxPushButton) button).ClickEvent += (System.EventHandler) handler;
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static void SetMultiline(object e, bool o)
+        internal static void SetMultiline(object textBox, bool value)
         {
-            ((System.Windows.Forms.TextBoxBase) e).Multiline = o;
+            ((System.Windows.Forms.TextBoxBase) textBox).Multiline = value;
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static void SetAutoSize(object e, bool o)
+        internal static void SetAutoSize(object control, bool value)
         {
-            ((System.Windows.Forms.Control) e).AutoSize = o;
+            ((System.Windows.Forms.Control) control).AutoSize = value;
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -126,15 +126,15 @@ namespace QuavaLix.ExtensionComponents
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static void SetAnchor(object e, System.Windows.Forms.AnchorStyles o)
+        internal static void SetAnchor(object control, System.Windows.Forms.AnchorStyles value)
         {
-            ((System.Windows.Forms.Control) e).Anchor = o;
+            ((System.Windows.Forms.Control) control).Anchor = value;
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static void SetEnabled(object e, bool o)
+        internal static void SetEnabled(object host, bool value)
         {
-            ((System.Windows.Forms.AxHost) e).Enabled = o;
+            ((System.Windows.Forms.AxHost) host).Enabled = value;
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -144,51 +144,51 @@ namespace QuavaLix.ExtensionComponents
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static void SetMinimumSize(object e, System.Drawing.Size o)
+        internal static void SetMinimumSize(object control, System.Drawing.Size value)
         {
-            ((System.Windows.Forms.Control) e).MinimumSize = o;
+            ((System.Windows.Forms.Control) control).MinimumSize = value;
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static void SetAllowUserToAddRows(object e, bool o)
+        internal static void SetAllowUserToAddRows(object grid, bool value)
         {
-            ((System.Windows.Forms.DataGridView) e).AllowUserToAddRows = o;
+            ((System.Windows.Forms.DataGridView) grid).AllowUserToAddRows = value;
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static void SetAllowUserToDeleteRows(object e, bool o)
+        internal static void SetAllowUserToDeleteRows(object grid, bool value)
         {
-            ((System.Windows.Forms.DataGridView) e).AllowUserToDeleteRows = o;
+            ((System.Windows.Forms.DataGridView) grid).AllowUserToDeleteRows = value;
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static void SetAllowUserToResizeColumns(object e, bool o)
+        internal static void SetAllowUserToResizeColumns(object grid, bool value)
         {
-            ((System.Windows.Forms.DataGridView) e).AllowUserToResizeColumns = o;
+            ((System.Windows.Forms.DataGridView) grid).AllowUserToResizeColumns = value;
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static void SetAllowUserToResizeRows(object e, bool o)
+        internal static void SetAllowUserToResizeRows(object grid, bool value)
         {
-            ((System.Windows.Forms.DataGridView) e).AllowUserToResizeRows = o;
+            ((System.Windows.Forms.DataGridView) grid).AllowUserToResizeRows = value;
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static void SetBackgroundColor(object e, System.Drawing.Color o)
+        internal static void SetBackgroundColor(object grid, System.Drawing.Color value)
         {
-            ((System.Windows.Forms.DataGridView) e).BackgroundColor = o;
+            ((System.Windows.Forms.DataGridView) grid).BackgroundColor = value;
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static void SetBorderStyle(object e, System.Windows.Forms.BorderStyle o)
+        internal static void SetBorderStyle(object grid, System.Windows.Forms.BorderStyle value)
         {
-            ((System.Windows.Forms.DataGridView) e).BorderStyle = o;
+            ((System.Windows.Forms.DataGridView) grid).BorderStyle = value;
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static void SetAlignment(object e, System.Windows.Forms.DataGridViewContentAlignment o)
+        internal static void SetAlignment(object style, System.Windows.Forms.DataGridViewContentAlignment value)
         {
-            ((System.Windows.Forms.DataGridViewCellStyle) e).Alignment = o;
+            ((System.Windows.Forms.DataGridViewCellStyle) style).Alignment = value;
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -198,15 +198,15 @@ namespace QuavaLix.ExtensionComponents
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static void SetBackColor(object e, System.Drawing.Color o)
+        internal static void SetBackColor(object style, System.Drawing.Color value)
         {
-            ((System.Windows.Forms.DataGridViewCellStyle) e).BackColor = o;
+            ((System.Windows.Forms.DataGridViewCellStyle) style).BackColor = value;
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static void SetFont(object e, object o)
+        internal static void SetFont(object style, object value)
         {
-            ((System.Windows.Forms.DataGridViewCellStyle) e).Font = (System.Drawing.Font) o;
+            ((System.Windows.Forms.DataGridViewCellStyle) style).Font = (System.Drawing.Font) value;
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -216,9 +216,9 @@ namespace QuavaLix.ExtensionComponents
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static void SetForeColor(object e, System.Drawing.Color o)
+        internal static void SetForeColor(object style, System.Drawing.Color value)
         {
-            ((System.Windows.Forms.DataGridViewCellStyle) e).ForeColor = o;
+            ((System.Windows.Forms.DataGridViewCellStyle) style).ForeColor = value;
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -228,9 +228,9 @@ namespace QuavaLix.ExtensionComponents
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static void SetSelectionBackColor(object e, System.Drawing.Color o)
+        internal static void SetSelectionBackColor(object style, System.Drawing.Color value)
         {
-            ((System.Windows.Forms.DataGridViewCellStyle) e).SelectionBackColor = o;
+            ((System.Windows.Forms.DataGridViewCellStyle) style).SelectionBackColor = value;
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -240,213 +240,213 @@ namespace QuavaLix.ExtensionComponents
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static void SetSelectionForeColor(object e, System.Drawing.Color o)
+        internal static void SetSelectionForeColor(object style, System.Drawing.Color value)
         {
-            ((System.Windows.Forms.DataGridViewCellStyle) e).SelectionForeColor = o;
+            ((System.Windows.Forms.DataGridViewCellStyle) style).SelectionForeColor = value;
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static void SetWrapMode(object e, System.Windows.Forms.DataGridViewTriState o)
+        internal static void SetWrapMode(object style, System.Windows.Forms.DataGridViewTriState value)
         {
-            ((System.Windows.Forms.DataGridViewCellStyle) e).WrapMode = o;
+            ((System.Windows.Forms.DataGridViewCellStyle) style).WrapMode = value;
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static void SetColumnHeadersDefaultCellStyle(object e, object o)
+        internal static void SetColumnHeadersDefaultCellStyle(object grid, object value)
         {
-            ((System.Windows.Forms.DataGridView) e).ColumnHeadersDefaultCellStyle = (System.Windows.Forms.DataGridViewCellStyle) o;
+            ((System.Windows.Forms.DataGridView) grid).ColumnHeadersDefaultCellStyle = (System.Windows.Forms.DataGridViewCellStyle) value;
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static void SetColumnHeadersHeight(object e, int o)
+        internal static void SetColumnHeadersHeight(object grid, int value)
         {
-            ((System.Windows.Forms.DataGridView) e).ColumnHeadersHeight = o;
+            ((System.Windows.Forms.DataGridView) grid).ColumnHeadersHeight = value;
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static void SetColumnHeadersHeightSizeMode(object e, System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode o)
+        internal static void SetColumnHeadersHeightSizeMode(object grid, System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode value)
         {
-            ((System.Windows.Forms.DataGridView) e).ColumnHeadersHeightSizeMode = o;
+            ((System.Windows.Forms.DataGridView) grid).ColumnHeadersHeightSizeMode = value;
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static object GetColumns(object e)
+        internal static object GetColumns(object grid)
         {
-            return ((System.Windows.Forms.DataGridView) e).Columns;
+            return ((System.Windows.Forms.DataGridView) grid).Columns;
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static void AddColumnRange(object e, object o)
+        internal static void AddColumnRange(object columns, object range)
         {
-            ((System.Windows.Forms.DataGridViewColumnCollection) e).AddRange((System.Windows.Forms.DataGridViewColumn[]) o);
+            ((System.Windows.Forms.DataGridViewColumnCollection) columns).AddRange((System.Windows.Forms.DataGridViewColumn[]) range);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static void SetMultiSelect(object e, bool o)
+        internal static void SetMultiSelect(object grid, bool value)
         {
-            ((System.Windows.Forms.DataGridView) e).MultiSelect = o;
+            ((System.Windows.Forms.DataGridView) grid).MultiSelect = value;
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static void SetReadOnly(object e, bool o)
+        internal static void SetReadOnly(object grid, bool value)
         {
-            ((System.Windows.Forms.DataGridView) e).ReadOnly = o;
+            ((System.Windows.Forms.DataGridView) grid).ReadOnly = value;
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static void SetRowHeadersWidth(object e, int o)
+        internal static void SetRowHeadersWidth(object grid, int value)
         {
-            ((System.Windows.Forms.DataGridView) e).RowHeadersWidth = o;
+            ((System.Windows.Forms.DataGridView) grid).RowHeadersWidth = value;
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static void SetRowHeadersWidthSizeMode(object e, System.Windows.Forms.DataGridViewRowHeadersWidthSizeMode o)
+        internal static void SetRowHeadersWidthSizeMode(object grid, System.Windows.Forms.DataGridViewRowHeadersWidthSizeMode value)
         {
-            ((System.Windows.Forms.DataGridView) e).RowHeadersWidthSizeMode = o;
+            ((System.Windows.Forms.DataGridView) grid).RowHeadersWidthSizeMode = value;
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static object GetRowTemplate(object e)
+        internal static object GetRowTemplate(object grid)
         {
-            return ((System.Windows.Forms.DataGridView) e).RowTemplate;
+            return ((System.Windows.Forms.DataGridView) grid).RowTemplate;
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static void SetRowHeight(object e, int o)
+        internal static void SetRowHeight(object row, int value)
         {
-            ((System.Windows.Forms.DataGridViewRow) e).Height = o;
+            ((System.Windows.Forms.DataGridViewRow) row).Height = value;
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static void BindRowPostPaint(object e, object o)
+        internal static void BindRowPostPaint(object grid, object handler)
         {
-            ((System.Windows.Forms.DataGridView) e).RowPostPaint += ( System.Windows.Forms.DataGridViewRowPostPaintEventHandler) o;
+            ((System.Windows.Forms.DataGridView) grid).RowPostPaint += ( System.Windows.Forms.DataGridViewRowPostPaintEventHandler) handler;
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static void SetDataPropertyName(object e, object o)
+        internal static void SetDataPropertyName(object column, object value)
         {
-            ((System.Windows.Forms.DataGridViewColumn) e).DataPropertyName = (string) o;
+            ((System.Windows.Forms.DataGridViewColumn) column).DataPropertyName = (string) value;
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static void SetDefaultCellStyle(object e, object o)
+        internal static void SetDefaultCellStyle(object band, object value)
         {
-            ((System.Windows.Forms.DataGridViewBand) e).DefaultCellStyle = (System.Windows.Forms.DataGridViewCellStyle) o;
+            ((System.Windows.Forms.DataGridViewBand) band).DefaultCellStyle = (System.Windows.Forms.DataGridViewCellStyle) value;
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static void SetHeaderText(object e, object o)
+        internal static void SetHeaderText(object column, object value)
         {
-            ((System.Windows.Forms.DataGridViewColumn) e).HeaderText = (string) o;
+            ((System.Windows.Forms.DataGridViewColumn) column).HeaderText = (string) value;
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static void SetColumnName(object e, object o)
+        internal static void SetColumnName(object column, object value)
         {
-            ((System.Windows.Forms.DataGridViewColumn) e).Name = (string) o;
+            ((System.Windows.Forms.DataGridViewColumn) column).Name = (string) value;
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static void SetBandReadOnly(object e, bool o)
+        internal static void SetBandReadOnly(object band, bool value)
         {
-            ((System.Windows.Forms.DataGridViewBand) e).ReadOnly = o;
+            ((System.Windows.Forms.DataGridViewBand) band).ReadOnly = value;
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static void SetSortMode(object e, System.Windows.Forms.DataGridViewColumnSortMode o)
+        internal static void SetSortMode(object column, System.Windows.Forms.DataGridViewColumnSortMode value)
         {
-            ((System.Windows.Forms.DataGridViewTextBoxColumn) e).SortMode = o;
+            ((System.Windows.Forms.DataGridViewTextBoxColumn) column).SortMode = value;
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static void SetWidth(object e, int o)
+        internal static void SetWidth(object column, int value)
         {
-            ((System.Windows.Forms.DataGridViewColumn) e).Width = o;
+            ((System.Windows.Forms.DataGridViewColumn) column).Width = value;
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static void SetMargin(object e, System.Windows.Forms.Padding o)
+        internal static void SetMargin(object control, System.Windows.Forms.Padding value)
         {
-            ((System.Windows.Forms.Control) e).Margin = o;
+            ((System.Windows.Forms.Control) control).Margin = value;
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static void SetTag(object e, object o)
+        internal static void SetTag(object control, object value)
         {
-            ((System.Windows.Forms.Control) e).Tag = o;
+            ((System.Windows.Forms.Control) control).Tag = value;
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static void SetAutoScaleDimensions(object e, System.Drawing.SizeF o)
+        internal static void SetAutoScaleDimensions(object control, System.Drawing.SizeF value)
         {
-            ((System.Windows.Forms.ContainerControl) e).AutoScaleDimensions = o;
+            ((System.Windows.Forms.ContainerControl) control).AutoScaleDimensions = value;
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static void SetAutoScaleMode(object e, System.Windows.Forms.AutoScaleMode o)
+        internal static void SetAutoScaleMode(object control, System.Windows.Forms.AutoScaleMode value)
         {
-            ((System.Windows.Forms.ContainerControl) e).AutoScaleMode = o;
+            ((System.Windows.Forms.ContainerControl) control).AutoScaleMode = value;
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static void SetClientSize(object e, System.Drawing.Size o)
+        internal static void SetClientSize(object form, System.Drawing.Size value)
         {
-            ((System.Windows.Forms.Form) e).ClientSize = o;
+            ((System.Windows.Forms.Form) form).ClientSize = value;
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static void SetIcon(object e, object o)
+        internal static void SetIcon(object form, object value)
         {
-            ((System.Windows.Forms.Form) e).Icon = (System.Drawing.Icon) o;
+            ((System.Windows.Forms.Form) form).Icon = (System.Drawing.Icon) value;
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static void SetLocation(object e, System.Drawing.Point o)
+        internal static void SetLocation(object form, System.Drawing.Point value)
         {
-            ((System.Windows.Forms.Form) e).Location = o;
+            ((System.Windows.Forms.Form) form).Location = value;
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static void SetFormMargin(object e, System.Windows.Forms.Padding o)
+        internal static void SetFormMargin(object form, System.Windows.Forms.Padding value)
         {
-            ((System.Windows.Forms.Form) e).Margin = o;
+            ((System.Windows.Forms.Form) form).Margin = value;
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static void SetControlName2(object e, object o)
+        internal static void SetControlName2(object control, object value)
         {
-            ((System.Windows.Forms.Control) e).Name = (string) o;
+            ((System.Windows.Forms.Control) control).Name = (string) value;
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static void SetPadding(object e, System.Windows.Forms.Padding o)
+        internal static void SetPadding(object control, System.Windows.Forms.Padding value)
         {
-            ((System.Windows.Forms.Control) e).Padding = o;
+            ((System.Windows.Forms.Control) control).Padding = value;
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static void ResumeLayoutPrimary(object e, bool o)
+        internal static void ResumeLayoutPrimary(object control, bool value)
         {
-            ((System.Windows.Forms.Control) e).ResumeLayout(o);
+            ((System.Windows.Forms.Control) control).ResumeLayout(value);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static void PerformControlLayout(object e)
+        internal static void PerformControlLayout(object control)
         {
-            ((System.Windows.Forms.Control) e).PerformLayout();
+            ((System.Windows.Forms.Control) control).PerformLayout();
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static void EndComponentInit(object e)
+        internal static void EndComponentInit(object component)
         {
-            ((System.ComponentModel.ISupportInitialize) e).EndInit();
+            ((System.ComponentModel.ISupportInitialize) component).EndInit();
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static void ResumeLayoutSecondary(object e, bool o)
+        internal static void ResumeLayoutSecondary(object control, bool value)
         {
-            ((System.Windows.Forms.Control) e).ResumeLayout(o);
+            ((System.Windows.Forms.Control) control).ResumeLayout(value);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -456,9 +456,9 @@ namespace QuavaLix.ExtensionComponents
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static object SendSocketMessage(object e, object o)
+        internal static object SendSocketMessage(object socket, object message)
         {
-            return ((Fleck.IWebSocketConnection) e).Send((string) o);
+            return ((Fleck.IWebSocketConnection) socket).Send((string) message);
         }
     }
 }

@@ -86,18 +86,18 @@ namespace QuavaLix.ExtensionComponents
             if (CompanyInfo == null)
                 return;
 
-            var unitCode = (string)GetTextBoxName(ElementObj);
-            if (unitCode != null && StaticRemark != null && StaticRemark.ContainsKey(unitCode))
+            var textBoxName = (string)GetTextBoxName(ElementObj);
+            if (textBoxName != null && StaticRemark != null && StaticRemark.ContainsKey(textBoxName))
             {
-                var unitName = StaticRemark[unitCode];
-                if (IsBlankText(unitName))
+                var remark = StaticRemark[textBoxName];
+                if (IsBlankText(remark))
                     return;
 
-                if (string.Equals(unitCode, ResolveLiteral(5576)) ||
-                    string.Equals(unitCode, ResolveLiteral(5592)) ||
-                    string.Equals(unitCode, ResolveLiteral(5610)))
+                if (string.Equals(textBoxName, ResolveLiteral(5576)) ||
+                    string.Equals(textBoxName, ResolveLiteral(5592)) ||
+                    string.Equals(textBoxName, ResolveLiteral(5610)))
                 {
-                    SetTextBoxDisplayText(ElementObj, unitName);
+                    SetTextBoxDisplayText(ElementObj, remark);
                 }
 
                 return;
