@@ -242,37 +242,37 @@ namespace QuavaLix.ExtensionComponents
         /// </summary>
         private void BuildContextMenus()
         {
-            MenuItem reloadItem = new MenuItem((string)ResolveLiteral(4630), new EventHandler(RefreshTemplate));
-            MenuItem settingItem = new MenuItem((string)ResolveLiteral(4648), new EventHandler(DeleteTemplate));
+            MenuItem refreshItem = new MenuItem((string)ResolveLiteral(4630), new EventHandler(RefreshTemplate));
+            MenuItem deleteItem = new MenuItem((string)ResolveLiteral(4648), new EventHandler(DeleteTemplate));
 
             // 查看客户端设置
             if (this.UserInfo == null)
             {
-                SetMenuItemVisible(settingItem, false);
+                SetMenuItemVisible(deleteItem, false);
             }
             else
             {
-                object setting = GetJsonProperty(this.UserInfo, ResolveLiteral(4662));
-                string settingValue = setting == null ? null : ((JToken)setting).ToObject<string>();
+                object admin = GetJsonProperty(this.UserInfo, ResolveLiteral(4662));
+                string adminValue = admin == null ? null : ((JToken)admin).ToObject<string>();
 
-                if (IsDifferentString(settingValue, ResolveLiteral(4676)))
+                if (IsDifferentString(adminValue, ResolveLiteral(4676)))
                 {
-                    SetMenuItemVisible(settingItem, false);
+                    SetMenuItemVisible(deleteItem, false);
                 }
             }
 
-            this.GridContextMenu = new ContextMenu(new MenuItem[] { reloadItem, settingItem });
+            this.GridContextMenu = new ContextMenu(new MenuItem[] { refreshItem, deleteItem });
 
-            MenuItem firstExportItem = new MenuItem((string)ResolveLiteral(4688), new EventHandler(OnExportClick));
-            SetMenuTag(firstExportItem, 0);
+            MenuItem excelExportItem = new MenuItem((string)ResolveLiteral(4688), new EventHandler(OnExportClick));
+            SetMenuTag(excelExportItem, 0);
 
-            MenuItem secondExportItem = new MenuItem((string)ResolveLiteral(4706), new EventHandler(OnExportClick));
-            SetMenuTag(secondExportItem, 1);
+            MenuItem pdfExportItem = new MenuItem((string)ResolveLiteral(4706), new EventHandler(OnExportClick));
+            SetMenuTag(pdfExportItem, 1);
 
-            MenuItem thirdExportItem = new MenuItem((string)ResolveLiteral(4720), new EventHandler(OnExportClick));
-            SetMenuTag(thirdExportItem, 2);
+            MenuItem imageExportItem = new MenuItem((string)ResolveLiteral(4720), new EventHandler(OnExportClick));
+            SetMenuTag(imageExportItem, 2);
 
-            this.ExportContextMenu = new ContextMenu(new MenuItem[] { firstExportItem, secondExportItem, thirdExportItem });
+            this.ExportContextMenu = new ContextMenu(new MenuItem[] { excelExportItem, pdfExportItem, imageExportItem });
         }
 
         /// <summary>
@@ -301,11 +301,11 @@ namespace QuavaLix.ExtensionComponents
 
                 AddViewerMouseDownHandler(this.PrintViewer, new Axgregn6Lib._IGRPrintViewerEvents_MouseDownEventHandler(OnViewerMouseDown));
 
-                foreach (Control setBorderControl in this.Controls)
+                foreach (Control control in this.Controls)
                 {
-                    if (setBorderControl != this.PrintSettingsButton && setBorderControl is Button)
+                    if (control != this.PrintSettingsButton && control is Button)
                     {
-                        AddMouseDownHandler(setBorderControl, new MouseEventHandler(GRPrintPreview_MouseDown));
+                        AddMouseDownHandler(control, new MouseEventHandler(GRPrintPreview_MouseDown));
                     }
                 }
 
