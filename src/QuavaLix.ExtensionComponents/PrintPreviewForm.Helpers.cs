@@ -30,10 +30,9 @@ namespace QuavaLix.ExtensionComponents
                 var res = SendHttpPostRequest(url, Token, SerializeToJson(payload), 100000, false);
                 if (((JToken)GetJsonProperty(res, ResolveLiteral(5922))).Value<int>() != 200) return;
 
-                var websocketClient = Socket;
-                if (websocketClient != null)
+                if (Socket != null)
                 {
-                    SendSocketMessage(websocketClient, SerializeToJson(new FlagValue<bool>(true)));
+                    SendSocketMessage(Socket, SerializeToJson(new FlagValue<bool>(true)));
                 }
             }
             catch
@@ -55,9 +54,8 @@ namespace QuavaLix.ExtensionComponents
                 var code = ((JToken)GetJsonProperty(response, ResolveLiteral(5922))).Value<int>();
                 if (code != 200) return;
 
-                var websocketClient = Socket;
-                if (websocketClient == null) return;
-                SendSocketMessage(websocketClient, SerializeToJson(new FlagValue<bool>(true)));
+                if (Socket == null) return;
+                SendSocketMessage(Socket, SerializeToJson(new FlagValue<bool>(true)));
             }
             catch
             {

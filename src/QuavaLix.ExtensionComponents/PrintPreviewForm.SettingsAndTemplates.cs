@@ -81,8 +81,7 @@ namespace QuavaLix.ExtensionComponents
             ReportList[select] = data;
 
             MessageBox.Show(ResolveLiteral(6008), ResolveLiteral(4622), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-            var items = ReportList.Select(JsonStringReaders.Instance.ReadStringItem).ToList();
-            TemplateGrid.DataSource = items;
+            TemplateGrid.DataSource = ReportList.Select(JsonStringReaders.Instance.ReadStringItem).ToList();
             BuildReport(data);
         }
 
@@ -124,8 +123,7 @@ namespace QuavaLix.ExtensionComponents
             }
 
             ReportList.RemoveAt(select);
-            var items = ReportList.Select(JsonStringReaders.Instance.ReadStringEntry).ToList();
-            TemplateGrid.DataSource = items;
+            TemplateGrid.DataSource = ReportList.Select(JsonStringReaders.Instance.ReadStringEntry).ToList();
 
             int current = TemplateGrid.CurrentRow != null ? TemplateGrid.CurrentRow.Index : -1;
             if (current < 0 || ReportList.Count - 1 < current)
@@ -162,7 +160,7 @@ namespace QuavaLix.ExtensionComponents
 
         public static void TxtNum_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == 8) //允许输入回退键
+            if (e.KeyChar == (char)Keys.Back) //允许输入回退键
             {
                 return;
             }

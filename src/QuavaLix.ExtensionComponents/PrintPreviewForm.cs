@@ -201,9 +201,9 @@ namespace QuavaLix.ExtensionComponents
         /// <param name="isPrint">是否是直接打印</param>
         public PrintPreviewForm(string listName, string qxcs, string value, string urlPrefix, DataTable dt, JArray reportList, string token, JObject queryDate, JObject userInfo, Dwxx companyInfo, byte[] imageLogo, JObject priceInfo, byte[] strText, Dictionary<string, string> staticRemark, IWebSocketConnection socket, bool isPrint = false)
         {
-            this.ReportTitle = (string)ResolveLiteral(972);
+            this.ReportTitle = ResolveLiteral(972);
 
-            this.ScaleItems = new string[] { (string)ResolveLiteral(4444), (string)ResolveLiteral(4454), (string)ResolveLiteral(4464), (string)ResolveLiteral(4474), (string)ResolveLiteral(4486), (string)ResolveLiteral(4498), (string)ResolveLiteral(4510), (string)ResolveLiteral(4534), (string)ResolveLiteral(4560) };
+            this.ScaleItems = new string[] { ResolveLiteral(4444), ResolveLiteral(4454), ResolveLiteral(4464), ResolveLiteral(4474), ResolveLiteral(4486), ResolveLiteral(4498), ResolveLiteral(4510), ResolveLiteral(4534), ResolveLiteral(4560) };
 
             this.ListName = listName;
             this.PermissionCode = qxcs;
@@ -242,8 +242,8 @@ namespace QuavaLix.ExtensionComponents
         /// </summary>
         private void BuildContextMenus()
         {
-            MenuItem refreshItem = new MenuItem((string)ResolveLiteral(4630), new EventHandler(RefreshTemplate));
-            MenuItem deleteItem = new MenuItem((string)ResolveLiteral(4648), new EventHandler(DeleteTemplate));
+            MenuItem refreshItem = new MenuItem(ResolveLiteral(4630), new EventHandler(RefreshTemplate));
+            MenuItem deleteItem = new MenuItem(ResolveLiteral(4648), new EventHandler(DeleteTemplate));
 
             // 查看客户端设置
             if (this.UserInfo == null)
@@ -263,13 +263,13 @@ namespace QuavaLix.ExtensionComponents
 
             this.GridContextMenu = new ContextMenu(new MenuItem[] { refreshItem, deleteItem });
 
-            MenuItem excelExportItem = new MenuItem((string)ResolveLiteral(4688), new EventHandler(OnExportClick));
+            MenuItem excelExportItem = new MenuItem(ResolveLiteral(4688), new EventHandler(OnExportClick));
             SetMenuTag(excelExportItem, 0);
 
-            MenuItem pdfExportItem = new MenuItem((string)ResolveLiteral(4706), new EventHandler(OnExportClick));
+            MenuItem pdfExportItem = new MenuItem(ResolveLiteral(4706), new EventHandler(OnExportClick));
             SetMenuTag(pdfExportItem, 1);
 
-            MenuItem imageExportItem = new MenuItem((string)ResolveLiteral(4720), new EventHandler(OnExportClick));
+            MenuItem imageExportItem = new MenuItem(ResolveLiteral(4720), new EventHandler(OnExportClick));
             SetMenuTag(imageExportItem, 2);
 
             this.ExportContextMenu = new ContextMenu(new MenuItem[] { excelExportItem, pdfExportItem, imageExportItem });
@@ -397,7 +397,7 @@ namespace QuavaLix.ExtensionComponents
         {
             StopViewer(this.PrintViewer);
             this.Report = new gregn6Lib.GridppReportClass();
-            LoadReportFromData(this.Report, GetEncodedBytes(GetUtf8Encoding(), ((JToken)GetTokenItem(template, ResolveLiteral(5934))).ToObject<string>()));
+            LoadReportFromData(this.Report, GetEncodedBytes(GetUtf8Encoding(), GetTokenItem(template, ResolveLiteral(5934)).ToObject<string>()));
             AddFetchRecordHandler(this.Report, new gregn6Lib._IGridppReportEvents_FetchRecordEventHandler(FillRecords));
             AddFieldGetDisplayTextHandler(this.Report, new gregn6Lib._IGridppReportEvents_FieldGetDisplayTextEventHandler(FillField));
             AddTextBoxGetDisplayTextHandler(this.Report, new gregn6Lib._IGridppReportEvents_TextBoxGetDisplayTextEventHandler(FillTextBox));
@@ -468,10 +468,9 @@ namespace QuavaLix.ExtensionComponents
             SetShowRuler(this.PrintViewer, false);
 
             // 缩放比例
-            string[] scaleItems = this.ScaleItems;
-            for (int i = 0; i < scaleItems.Length; i++)
+            for (int i = 0; i < this.ScaleItems.Length; i++)
             {
-                AddComboItem(this.ScaleComboBox, scaleItems[i]);
+                AddComboItem(this.ScaleComboBox, this.ScaleItems[i]);
             }
 
             // 价格显示方式
@@ -495,16 +494,14 @@ namespace QuavaLix.ExtensionComponents
                 return;
             }
 
-            List<ValueBox<string>> comboNameDataArray = this.ReportList.Select<JToken, ValueBox<string>>(JsonStringReaders.Instance.ReadStringField).ToList();
-
-            SetDataSource(this.TemplateGrid, comboNameDataArray);
+            SetDataSource(this.TemplateGrid, this.ReportList.Select(JsonStringReaders.Instance.ReadStringField).ToList());
 
             JToken firstReportTemplate = Enumerable.First(this.ReportList);
 
             object currentRow = GetCurrentRow(this.TemplateGrid);
             this.SelectedIndex = currentRow == null ? 0 : GetBandIndex(currentRow);
 
-            SetControlText(this, ((JToken)GetTokenItem(firstReportTemplate, ResolveLiteral(5000))).ToObject<string>());
+            SetControlText(this, GetTokenItem(firstReportTemplate, ResolveLiteral(5000)).ToObject<string>());
 
             BuildReport((JObject)firstReportTemplate);
 
@@ -525,11 +522,9 @@ namespace QuavaLix.ExtensionComponents
             {
                 if (GetHitTestType(HitTestCell(this.TemplateGrid, GetMouseX(e), GetMouseY(e))) == DataGridViewHitTestType.Cell)
                 {
-                    ContextMenu menu = this.GridContextMenu;
-
-                    if (menu != null)
+                    if (this.GridContextMenu != null)
                     {
-                        ShowContextMenu(menu, this.TemplateGrid, GetMouseLocation(e));
+                        ShowContextMenu(this.GridContextMenu, this.TemplateGrid, GetMouseLocation(e));
                     }
                 }
             }

@@ -106,8 +106,7 @@ namespace QuavaLix.ExtensionComponents
                     {
                         DataTable tempDataTable = dt.Clone();
 
-                        string[] array = values;
-                        foreach (var item in array)
+                        foreach (var item in values)
                         {
                             tempDataTable.Clear();
 							var drArr = dt.Select(field + "='" + item?.Replace("'", "''") + "'");
