@@ -213,9 +213,9 @@ namespace QuavaLix.ExtensionComponents
             return ((System.Drawing.Printing.PrinterSettings)settings).PrinterName;
         }
 
-        internal static object LoadConfigFileInfo(object first, object second, int number, object third, object fourth, object fifth)
+        internal static object LoadConfigFileInfo(object section, object key, int size, object defaultValue, object folder, object file)
         {
-            return ConfigFileUtil.GetConfigFileInfo((string)first, (string)second, number, (string)third, (string)fourth, (string)fifth);
+            return ConfigFileUtil.GetConfigFileInfo((string)section, (string)key, size, (string)defaultValue, (string)folder, (string)file);
         }
 
         internal static void SetControlText(object control, object text)
@@ -258,9 +258,9 @@ namespace QuavaLix.ExtensionComponents
             return string.Concat((string)first, (string)second);
         }
 
-        internal static object PostHttpRequest(object url, object path, object body, int timeout)
+        internal static object PostHttpRequest(object url, object token, object body, int timeout)
         {
-            return HttpPost.SendRequest((string)url, (string)path, (string)body, timeout, true);
+            return HttpPost.SendRequest((string)url, (string)token, (string)body, timeout, true);
         }
 
         internal static int GetMessageCode(object message)

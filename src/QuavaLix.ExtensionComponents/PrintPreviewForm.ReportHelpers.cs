@@ -282,9 +282,9 @@ namespace QuavaLix.ExtensionComponents
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static void FillReportWithRecords(object report, object table, int count)
+		internal static void FillReportWithRecords(object report, object table, int priceMode)
 		{
-			GridReportUtil.FillRecordToReport((IGridppReport)report, (DataTable)table, count);
+			GridReportUtil.FillRecordToReport((IGridppReport)report, (DataTable)table, priceMode);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -432,9 +432,9 @@ namespace QuavaLix.ExtensionComponents
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static long WriteConfigValues(object first, object second, object third, object fourth, object fifth)
+		internal static long WriteConfigValues(object section, object key, object value, object folder, object file)
 		{
-			return ConfigFileUtil.WriteConfigFile((string)first, (string)second, (string)third, (string)fourth, (string)fifth);
+			return ConfigFileUtil.WriteConfigFile((string)section, (string)key, (string)value, (string)folder, (string)file);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -528,9 +528,9 @@ namespace QuavaLix.ExtensionComponents
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static object SendHttpPostRequest(object url, object data, object contentType, int timeout, bool flag)
+		internal static object SendHttpPostRequest(object url, object token, object body, int timeout, bool returnError)
 		{
-			return HttpPost.SendRequest((string)url, (string)data, (string)contentType, timeout, flag);
+			return HttpPost.SendRequest((string)url, (string)token, (string)body, timeout, returnError);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
