@@ -26,7 +26,7 @@ namespace QuavaLix.ExtensionComponents
                 if (IsBlankText(DocumentValue)) return;
 
                 var url = ConcatStrings(ApiBaseUrl, ResolveLiteral(7746));
-                var payload = new CredentialBundle<string, string, string>(ListName, PermissionCode, DocumentValue);
+                var payload = new PrintedNotice<string, string, string>(ListName, PermissionCode, DocumentValue);
                 var res = SendHttpPostRequest(url, Token, SerializeToJson(payload), 100000, false);
                 if (((JToken)GetJsonProperty(res, ResolveLiteral(5922))).Value<int>() != 200) return;
 
@@ -49,7 +49,7 @@ namespace QuavaLix.ExtensionComponents
                 if (IsBlankText(DocumentValue)) return;
 
                 var url = ConcatStrings(ApiBaseUrl, ResolveLiteral(7746));
-                var payload = new CredentialBundle<string, string, string>(ListName, PermissionCode, DocumentValue);
+                var payload = new PrintedNotice<string, string, string>(ListName, PermissionCode, DocumentValue);
                 var response = SendHttpPostRequest(url, Token, SerializeToJson(payload), 100000, false);
                 var code = ((JToken)GetJsonProperty(response, ResolveLiteral(5922))).Value<int>();
                 if (code != 200) return;

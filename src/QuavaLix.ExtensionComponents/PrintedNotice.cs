@@ -3,9 +3,9 @@ namespace QuavaLix.ExtensionComponents
     /// <summary>
     /// 打印回写参数 {listName, qxcs, value}
     /// </summary>
-    public class CredentialBundle<T1, T2, T3>
+    public class PrintedNotice<T1, T2, T3>
     {
-        public CredentialBundle(T1 listName, T2 qxcs, T3 value)
+        public PrintedNotice(T1 listName, T2 qxcs, T3 value)
         {
             this.listName = listName;
             this.qxcs = qxcs;
